@@ -1,0 +1,307 @@
+using Conf_TestTool_ToMaster.Properties;
+using System.Configuration;
+using System;
+using System.Windows.Forms;
+
+namespace Conf_TestTool_ToMaster
+{
+    /*------------------------------------------------------------
+     * クラス名：clsConfigControl.cs
+     * 機能概要：ネットワーク関連設定情報，動作水準に関する設定情報の取扱クラス
+     * 外部使用：None
+    ------------------------------------------------------------*/
+    class clsConfigControl
+    {
+        public string ConfigFileName = "";      // 設定ファイル名
+        public string ConfigFilePath = "";      // 現在使用中の設定ファイルパス
+        private const string FILENAME = "user.config";
+        private const string APPNAME = "app.config";
+        // 機能クラスのインスタンス化
+        private clsConst cConst = new clsConst();
+        private clsParam cParam;
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="param">パラメータクラスのインスタンス</param>
+        public clsConfigControl(clsParam param)
+        {
+            ConfigFileName = FILENAME;
+            // Path of the per-user roaming user.config that Settings.Default reads and saves.
+            ConfigFilePath = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoaming).FilePath;
+            cParam = param;
+        }
+
+        /// <summary>
+        /// デストラクタ
+        /// </summary>
+        ~clsConfigControl()
+        {
+        }
+
+        /// <summary>
+        /// Config.Settings内からディレクトリ数のエリアコードを取得して，
+        /// dgvParam(ネットワーク関連設定情報テーブル)とdgvLimmit(動作水準に関する設定情報テーブル)内に展開する
+        /// </summary>
+        /// <returns>0のみで戻り値をそのまま返してくる</returns>
+        public ushort ReadConfigFile()
+        {
+            // Always returns 0; failures surface as exceptions from the parse calls.
+            ushort rtn = 0;
+
+            // Station addresses, timing and group number are loaded first; this call also loads
+            // RWw and RY.
+            getParamConfigData();       // ネットワーク関連設定情報の取得
+
+            getRWwConfigData();         // RWwの取得
+
+            getRYConfigData();          // RYの取得
+
+            setObjectName();
+
+            return rtn;
+        }
+
+        /// <summary>
+        /// 各テーブルの内容をConfig.Settings情報に展開する
+        /// 情報はUserSettings(Config.Settings)に記録後にアプリケーションの中で構成値を変更してUserSettings(Config.Settings)を失ったとしても再度復元できる
+        /// </summary>
+        /// <returns>0のみで戻り値をそのまま返してくる</returns>
+        public ushort SaveConfigFile()
+        {
+            ushort rtn = 0;
+
+            setParamConfigData();       // ネットワーク設定情報の取得
+
+            setRWwConfigData();         // RWwの設定
+
+            setRYConfigData();          // RYの設定
+
+            // Until Save runs, the assignments above exist only in memory and are lost when the
+            // application exits.
+            Settings.Default.Save();    // Config.Settings最新版にする
+
+            return rtn;
+        }
+
+        /// <summary>
+        /// ネットワーク関連設定情報の取得
+        /// </summary>
+        public void getParamConfigData()
+        {
+            ushort maxAreaCode = cParam.getMaxAreaCode();
+            string[][] param = new string[maxAreaCode][];
+            string[][] pause = new string[4][];
+
+            for (ushort i = 0; i < maxAreaCode; i++)
+            {
+                param[i] = new string[] { "0", "0", "0", "0", "0", "0" };
+            }
+
+            pause[0] = Settings.Default.Allocate1_16.Split('#');
+
+            for (ushort i = 0; i < 1; i++)
+            {
+                for (ushort j = 0; j < 16; j++)
+                {
+                    // With the outer loop running once, index equals j, so only area codes 0 to 15
+                    // are read; the rest keep the "0" defaults, and maxAreaCode must be at least
+                    // 16.
+                    ushort index = (ushort)(j + (16 * i));
+                    param[index] = pause[i][j].Split(',');
+                }
+
+            }
+
+            // Blank fields become "0" so the Parse calls below do not fail on them; every entry
+            // must still split into at least five fields.
+            for (int i = 0; i < maxAreaCode; i++)
+            {
+                for (int j = 0; j < 5; j++)
+                {
+                    if (string.IsNullOrEmpty(param[i][j]))
+                    {
+                        param[i][j] = "0";
+                    }
+                }
+            }
+
+            // 設定値を再度，クラスへと戻す
+            for (ushort i = 0; i < cParam.getMaxAreaCode(); i++)
+            {
+                // byte.Parse throws on a field that is not a number from 0 to 255, so one bad
+                // field stops the whole read.
+                byte[] ipAdd = new byte[4]
+                {
+                    byte.Parse(param[i][0]),
+                    byte.Parse(param[i][1]),
+                    byte.Parse(param[i][2]),
+                    byte.Parse(param[i][3])
+                };
+                cParam.cSlaveParam.setIpAddSlaveNum(i, ipAdd);
+                cParam.cSlaveParam.setOccupancyNum(i, ushort.Parse(param[i][4] ?? "0"));
+            }
+
+            // マスタをスキャンする機器台数，並列OFF，待機時間をクラスに設定する
+            cParam.cMasterParam.setWaitTime(Settings.Default.WaitTime);
+            cParam.cMasterParam.setParallelOffCount(Settings.Default.ParallelOffCount);
+            cParam.cMasterParam.setLinkScanState(Settings.Default.LinkScanState);
+
+            // Configから読み込んだGroupNoが規定の範囲内か確認し、範囲外なら１とし、設定する
+            byte groupNo = Settings.Default.GroupNo;
+            // The lower bound is exclusive, so GROUP_NO_MIN itself is rejected, and any rejected
+            // value is replaced by 1.
+            if ((groupNo > cConst.GROUP_NO_MIN) && (groupNo <= cConst.GROUP_NO_MAX))
+            {
+                cParam.setGroupNo(groupNo);
+            }
+            else
+            {
+                cParam.setGroupNo(1);
+            }
+
+            getRWwConfigData();         // RWwの取得
+
+            getRYConfigData();          // RYの取得
+        }
+
+        private void getRWwConfigData()
+        {
+            ushort[] rww = new ushort[cParam.getRWWordNum()];
+            ushort j = 0x000;
+            string[] AreaCode = new string[1];
+            // Exactly 16 '#'-separated groups are read; each group's word count is the number of
+            // comma fields it holds, not getRWWordNum.
+            var pauses = Settings.Default.RWw_AreaCode1_16.Split('#');
+            AreaCode = Array.ConvertAll(pauses, value => value);  // 一度にすべてを配列に格納する
+
+            for (ushort i = 0; i < 16; i++)
+            {
+                string[] pause = AreaCode[i].Split(',');
+
+                // ushort.Parse throws on an empty or out-of-range field, since blank word fields
+                // are not defaulted to "0" as the station fields are.
+                rww = Array.ConvertAll(pause, value => ushort.Parse(value));
+
+                cParam.cMasterParam.setRWw(j, rww);   //その値をクラスに格納
+                j++;
+            }
+        }
+
+        private void getRYConfigData()
+        {
+            ushort[] ry = new ushort[cParam.getRXYWordNum()];
+            ushort j = 0x000;
+            string[] AreaCode = new string[1];
+            var pauses = Settings.Default.RY_AreaCode1_16.Split('#');
+            AreaCode = Array.ConvertAll(pauses, value => value);  // 一度にすべてを配列に格納する
+
+            for (ushort i = 0; i < 16; i++)
+            {
+                string[] pause = AreaCode[i].Split(',');
+
+                ry = Array.ConvertAll(pause, value => ushort.Parse(value));
+
+                cParam.cMasterParam.setRY(j, ry);   //その値をクラスに格納
+                j++;
+            }
+        }
+
+        private void setParamConfigData()
+        {
+            // パラメータ保存（メイン）
+            ushort AreaCode = 0;
+            string value = "";
+            string[] rekey = new string[] { "", "", "", "" };
+
+            // The separator goes only between entries, so the string splits back into PAUSE_SIZE
+            // parts; reading splits on '#' and takes 16, so PAUSE_MSG and PAUSE_SIZE must stay in
+            // line with that.
+            for (ushort j = 0; j < cParam.PAUSE_SIZE; j++)
+            {
+                value = "";
+                value += cParam.cSlaveParam.getIpAddSlaveByte(AreaCode, 0).ToString() + ",";//1
+                value += cParam.cSlaveParam.getIpAddSlaveByte(AreaCode, 1).ToString() + ",";//2
+                value += cParam.cSlaveParam.getIpAddSlaveByte(AreaCode, 2).ToString() + ",";//3
+                value += cParam.cSlaveParam.getIpAddSlaveByte(AreaCode, 3).ToString() + ",";//4
+                value += cParam.cSlaveParam.getOccupancyNum(AreaCode).ToString();//5                
+
+                rekey[0] += value;
+
+                //区切り文字の付加
+                if (cParam.PAUSE_SIZE - 1 > j)
+                {
+                    rekey[0] += cParam.PAUSE_MSG;
+                }
+
+                AreaCode++;
+            }
+
+            Settings.Default.Allocate1_16 = rekey[0];
+
+            // スキャンする機器台数，並列OFF，待機時間を設定に格納する
+            Settings.Default.ParallelOffCount = cParam.cMasterParam.getParallelOffCount();
+            Settings.Default.WaitTime = cParam.cMasterParam.getWaitTime();
+            Settings.Default.LinkScanState = cParam.cMasterParam.getLinkScanState();
+            Settings.Default.GroupNo = cParam.GroupNo;
+        }
+
+        private void setRWwConfigData()
+        {
+            ushort[] getRwww = new ushort[cParam.getRWWordNum()];
+            ushort j = 0x000;
+            string value = "";
+            string[] rekey = new string[4];
+
+            value = "";
+            for (ushort i = 0; i < cParam.PAUSE_SIZE; i++)
+            {
+                ushort offset = i;
+                j = offset;
+
+                getRwww = cParam.cMasterParam.getRWw(j);
+
+                // string.Join writes each word in decimal, e.g. {0, 5, 300} becomes "0,5,300", the
+                // form the read side parses back.
+                value += string.Join(",", getRwww);
+
+                if (cParam.PAUSE_SIZE - 1 > i)
+                {
+                    value += cParam.PAUSE_MSG;    // 区切り文字は最後以外
+                }
+            }
+            // 連結した文字列をRWwに設定
+            rekey[0] = value;
+
+            Settings.Default.RWw_AreaCode1_16 = rekey[0];
+        }
+
+        private void setRYConfigData()
+        {
+            ushort[] getRy = new ushort[cParam.getRXYWordNum()];
+            string value = "";
+            string[] rekey = new string[4];
+
+            value = "";
+            for (ushort i = 0; i < cParam.PAUSE_SIZE; i++)
+            {
+                ushort offset = i;
+                getRy = cParam.cMasterParam.getRY(offset);
+                value += string.Join(",", getRy);
+
+                if (cParam.PAUSE_SIZE - 1 > i)
+                {
+                    value += cParam.PAUSE_MSG;  // 区切り文字は最後以外
+                }
+            }
+            // 連結した文字列をRYに設定
+            rekey[0] = value;
+
+            Settings.Default.RY_AreaCode1_16 = rekey[0];
+        }
+
+        private void setObjectName()
+        {
+        }
+    }
+}

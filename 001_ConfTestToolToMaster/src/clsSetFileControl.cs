@@ -1,0 +1,250 @@
+using System;
+using System.Windows.Forms;
+using System.Xml;
+using Conf_TestTool_ToMaster.Properties;
+using System.Configuration;
+
+namespace Conf_TestTool_ToMaster
+{
+    /// <summary>
+    /// Imports and exports the user settings as .mstc files and restores a backup copy at startup;
+    /// all values land in Settings.Default.
+    /// </summary>
+    class clsSetFileControl
+    {
+        //set Default FileName
+        public const string DEF_IMPORT_NAME = "import.mstc";
+        public const string DEF_EXPORT_NAME = "export.mstc";
+        private clsMasterTextTable   cTextTable;
+
+        //Member
+        public string ImportPath = Application.StartupPath;
+        public string ImportFileName = "";
+        public string ExportPath = Application.StartupPath;
+        public string ExportFileName = "";
+
+        /// <summary>
+        /// InitSetting runs before cTextTable is assigned, which is fine because it only sets the
+        /// default file names.
+        /// </summary>
+        public clsSetFileControl(clsMasterTextTable text)
+        {
+            InitSetting();
+            this.cTextTable = text;
+        }
+        ~clsSetFileControl()
+        {
+        }
+
+        public void InitSetting()
+        {
+            this.ImportFileName = DEF_IMPORT_NAME;
+            this.ExportFileName = DEF_EXPORT_NAME;
+        }
+
+        public void SetImport(string importPath,string importName)
+        {
+            this.ImportPath = importPath;
+            this.ImportFileName = importName;
+        }
+
+        public void GetImport(ref string importPath, ref string importName)
+        {
+            importPath = this.ImportPath;
+            importName = this.ImportFileName;
+        }
+
+        public bool ViewImportDialog()
+        {
+            bool ret = false;
+            try
+            {
+                OpenFileDialog OpenDialog1 = new OpenFileDialog();
+
+                OpenDialog1.FileName = ImportFileName;
+                OpenDialog1.InitialDirectory = ImportPath;
+
+                // Both dialogs take their filter and title text from the text table, so a null
+                // table fails only when a dialog opens.
+                OpenDialog1.Filter = cTextTable.clsSetFileControl_Config_Or_AllFiles;
+                OpenDialog1.FilterIndex = 0; 
+                OpenDialog1.Title = cTextTable.clsSetFileControl_Plz_Select_InportFile;
+                OpenDialog1.RestoreDirectory = true;
+
+                if (OpenDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    // The comparison is case-sensitive, so a file ending in ".MSTC" is rejected
+                    // and nothing is imported.
+                    if ((System.IO.Path.GetExtension(OpenDialog1.FileName)) != ".mstc")
+                    {
+                        //UI表示
+                        frmMessage cMsg = new frmMessage(cTextTable.clsSetFileControl_Plz_Select_ConfigFile,cTextTable.appConfig_Inport,"",cTextTable.appConfig_OK);
+                        cMsg.buttonL_Enable = false;
+                        cMsg.ShowDialog();
+                        ret = false;
+                    }
+                    else
+                    {
+
+                        XmlDocument xDoc = new XmlDocument();
+                        // With no resolver, external entities and DTDs referenced by the imported
+                        // file are never fetched.
+                        xDoc.XmlResolver = null;
+                        xDoc.Load(OpenDialog1.OpenFile());
+                        // Settings are applied before the path is recorded, so a parse failure
+                        // leaves the previous import path in place while the settings set before
+                        // the failing one stay changed.
+                        this.setUserSetting(xDoc);
+                        // FileName from the dialog is a full path, so ImportFileName holds the
+                        // directory as well as the name.
+                        SetImport(OpenDialog1.InitialDirectory, OpenDialog1.FileName);
+                        ret=true;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Expects one &lt;setting name="..."&gt; element per key; a missing key makes Item(0) null
+        /// and throws, and a value out of range (for example 256 for a byte) throws
+        /// OverflowException. Keys are set in order, so earlier ones keep their new values when a
+        /// later one fails.
+        /// </summary>
+        public void setUserSetting(XmlDocument xmlNodeDoc)
+        {
+            XmlNodeList xlist;
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='IpAddMaster1']");
+            // The four IP address bytes are stored as separate settings, each 0 to 255.
+            Settings.Default.IpAddMaster1 = byte.Parse(xlist.Item(0).InnerText);
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='IpAddMaster2']");
+            Settings.Default.IpAddMaster2 = byte.Parse(xlist.Item(0).InnerText);
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='IpAddMaster3']");
+            Settings.Default.IpAddMaster3 = byte.Parse(xlist.Item(0).InnerText);
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='IpAddMaster4']");
+            Settings.Default.IpAddMaster4 = byte.Parse(xlist.Item(0).InnerText);
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='PortNo']");
+            // PortNo, AreaCode, ParallelOffCount, WaitTime and LinkScanState are ushort, 0 to
+            // 65535.
+            Settings.Default.PortNo = ushort.Parse(xlist.Item(0).InnerText);
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='AreaCode']");
+            Settings.Default.AreaCode = ushort.Parse(xlist.Item(0).InnerText);
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='ParallelOffCount']");
+            Settings.Default.ParallelOffCount = ushort.Parse(xlist.Item(0).InnerText);
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='WaitTime']");
+            Settings.Default.WaitTime = ushort.Parse(xlist.Item(0).InnerText);
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='LinkScanState']");
+            Settings.Default.LinkScanState = ushort.Parse(xlist.Item(0).InnerText);
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='Allocate1_16']");
+            string dbg_1 = xlist.Item(0).InnerText;
+            // These three settings are copied as raw text with no parsing or checking.
+            Settings.Default.Allocate1_16 = dbg_1;
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='RWw_AreaCode1_16']");
+            string dbg_2 = xlist.Item(0).InnerText;
+            Settings.Default.RWw_AreaCode1_16 = dbg_2;
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='RY_AreaCode1_16']");
+            string dbg_3 = xlist.Item(0).InnerText;
+            Settings.Default.RY_AreaCode1_16 = dbg_3;
+            xlist = xmlNodeDoc.SelectNodes("//setting[@name='GroupNo']");
+            Settings.Default.GroupNo = byte.Parse(xlist.Item(0).InnerText);
+        }
+
+        //========================================================
+        //  ファイルから自動復元する
+        //========================================================
+        public void checkLeadBkUserSetting()
+        {
+            try
+            {
+                // The backup file sits beside the per-user config file, so each Windows user has
+                // their own.
+                Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
+                string strPath = System.IO.Path.GetDirectoryName(config.FilePath) + "\\bk_user.mstc";
+                //ファイルが無ければ何もしない
+                if (System.IO.File.Exists(strPath) == true)
+                {
+                    // The stream is closed before the file is deleted; if setUserSetting throws,
+                    // the stream stays open and the file is not deleted, so the same backup is
+                    // read again on the next start.
+                    System.IO.FileStream fsConf = new System.IO.FileStream(strPath, System.IO.FileMode.Open);
+                    XmlDocument xDoc = new XmlDocument();
+                    xDoc.XmlResolver = null;
+                    xDoc.Load((System.IO.Stream)fsConf);
+                    this.setUserSetting(xDoc);
+                    fsConf.Close();
+                    System.IO.FileInfo fi = new System.IO.FileInfo(strPath);
+                    // Deleting after restoring means a backup is applied once only.
+                    fi.Delete();
+                }
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+        
+        public void SetExport(string exportPath,string exportName)
+        {
+            this.ExportPath = exportPath;
+            this.ExportFileName = exportName;
+        }
+
+        public void GetExport(ref string exportPath, ref string exportName)
+        {
+            exportPath = this.ExportPath;
+            exportName = this.ExportFileName;
+        }
+
+        /// <summary>
+        /// Exports by saving the current settings and copying the whole per-user config file to the
+        /// chosen path.
+        /// </summary>
+        public bool ViewExportDialog()
+        {
+            bool ret = false;
+            try
+            {
+                SaveFileDialog SaveDialog = new SaveFileDialog();
+
+                SaveDialog.FileName = ExportFileName;
+                SaveDialog.InitialDirectory = ExportPath;
+
+                SaveDialog.Filter = cTextTable.clsSetFileControl_Config_Or_AllFiles;
+                SaveDialog.FilterIndex = 0;
+                SaveDialog.Title = cTextTable.clsSetFileControl_Plz_Select_SaveFile;
+                SaveDialog.RestoreDirectory = true;
+                SaveDialog.OverwritePrompt = true;
+                SaveDialog.CheckPathExists = true;
+
+                // Save must come first, because SaveAs writes what is in the config file, not the
+                // in-memory values.
+                if (SaveDialog.ShowDialog() == DialogResult.OK)
+                {
+                    // ① アプリケーションの設定を一時保存用のストレージに格納
+                    Settings.Default.Save();
+
+                    // ② アプリケーション情報から、アセンブリ内でのシステム設定を管理するクラスのインスタンスを取得
+                    Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
+
+                    // ③ 任意の場所に保存
+                    config.SaveAs(SaveDialog.FileName, ConfigurationSaveMode.Full, true);
+
+                    //Save情報を取る
+                    SetExport(SaveDialog.InitialDirectory, SaveDialog.FileName);
+                    // As with import, ExportFileName now holds the full path chosen in the dialog.
+                    ret = true;
+                }
+            }
+            catch (Exception)
+            {
+                ret = false;
+                throw;
+            }
+            return ret;
+        }
+    }
+}
