@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using AcControllerLib;
-using SNMNLIB.DllImport;
-using SNML_DemoUtility;
 
 namespace Conf_TestTool_ToMaster
 {

@@ -9,7 +9,7 @@ namespace Conf_TestTool_ToMaster
     public class clsCheckCsp : clsTestSet
     {
         // 確認項目「ＣＳＰマッチング確認」のデフォルト値
-        private eTestCategory category_csp_check = eTestCategory.basic;   // カテゴリ
+        private eTestCategory category_csp_check = eTestCategory.mandatory;   // カテゴリ
         /// <summary>
         /// The result starts as false and nothing in this class changes it; only manual entry sets
         /// it.

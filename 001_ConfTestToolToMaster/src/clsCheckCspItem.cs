@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AcControllerLib;
-using SNMNLIB.DllImport;
-using SNML_DemoUtility;
 
 namespace Conf_TestTool_ToMaster
 {

@@ -10,7 +10,7 @@ namespace Conf_TestTool_ToMaster
     public class clsCheckCyclicMax : clsTestSet
     {
 
-        private eTestCategory category_cyclic_max = eTestCategory.common;
+        private eTestCategory category_cyclic_max = eTestCategory.mandatory;
         private bool result_cyclic_max = false;
         private bool auto_cyclic_max = false;
 

@@ -10,7 +10,7 @@ namespace Conf_TestTool_ToMaster
     public class clsCheckCyclicMin : clsTestSet
     {
 
-        private eTestCategory category_cyclic_min = eTestCategory.common;
+        private eTestCategory category_cyclic_min = eTestCategory.mandatory;
         private bool result_cyclic_min = false;
         private bool auto_cyclic_min = false;
 

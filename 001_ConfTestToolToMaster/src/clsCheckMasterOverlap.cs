@@ -7,7 +7,7 @@ namespace Conf_TestTool_ToMaster
     public class clsCheckMasterOverlap : clsTestSet
     {
 
-        private eTestCategory category_master_overlap = eTestCategory.common;
+        private eTestCategory category_master_overlap = eTestCategory.mandatory;
         private bool result_master_overlap = false;
         private bool auto_master_overlap = false;
 

@@ -9,7 +9,7 @@ namespace Conf_TestTool_ToMaster
     public class clsCheckMasterParaOff : clsTestSet
     {
         // 確認項目「マスタ局遮断時の動作」のデフォルト値
-        private eTestCategory category_master_para_off = eTestCategory.basic;   // カテゴリ
+        private eTestCategory category_master_para_off = eTestCategory.mandatory;   // カテゴリ
         private bool result_master_para_off = false;                             // 結果
 
         // 確認項目「マスタ局遮断時の動作」の判定方式

@@ -8,7 +8,7 @@ namespace Conf_TestTool_ToMaster
     public class clsCheckMasterStartStop : clsTestSet
     {
 
-        private eTestCategory category_master_start_stop = eTestCategory.common;
+        private eTestCategory category_master_start_stop = eTestCategory.mandatory;
         private bool result_master_start_stop = false;
         private bool auto_master_start_stop = false;
 

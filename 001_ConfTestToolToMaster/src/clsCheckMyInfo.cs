@@ -11,7 +11,7 @@ namespace Conf_TestTool_ToMaster
     public class clsCheckMyInfo : clsTestSet
     {
 
-        private eTestCategory category_my_info = eTestCategory.common;
+        private eTestCategory category_my_info = eTestCategory.mandatory;
         private bool result_my_info = false;
         private bool auto_my_info = false;
 

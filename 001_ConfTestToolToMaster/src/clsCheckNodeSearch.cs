@@ -10,7 +10,7 @@ namespace Conf_TestTool_ToMaster
     public class clsCheckNodeSearch : clsTestSet
     {
         // 確認項目「デバイス情報アクセス機能」のデフォルト値
-        private eTestCategory category_node_search = eTestCategory.basic;   // カテゴリ
+        private eTestCategory category_node_search = eTestCategory.mandatory;   // カテゴリ
         private bool result_node_search = false;                                // 結果
 
         private String no_node_search = "1.6 (1)";                                               // No

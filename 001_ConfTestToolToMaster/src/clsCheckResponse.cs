@@ -9,7 +9,7 @@ namespace Conf_TestTool_ToMaster
     public class clsCheckResponse : clsTestSet
     {
         // 確認項目「循環通信応答時間の計測」のデフォルト値
-        private eTestCategory category_response = eTestCategory.basic;   // カテゴリ
+        private eTestCategory category_response = eTestCategory.mandatory;   // カテゴリ
         private bool result_response = false;                                // 結果
 
         private String no_response = "1.5 (1)";                                               // No

@@ -11,7 +11,7 @@ namespace Conf_TestTool_ToMaster
     public class clsCheckSlaveInfo : clsTestSet
     {
 
-        private eTestCategory category_slave_info = eTestCategory.common;
+        private eTestCategory category_slave_info = eTestCategory.mandatory;
         private bool result_slave_info = false;
 
         /// <summary>

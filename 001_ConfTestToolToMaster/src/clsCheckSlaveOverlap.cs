@@ -9,7 +9,7 @@ namespace Conf_TestTool_ToMaster
     public class clsCheckSlaveOverlap : clsTestSet
     {
         // 確認項目「遅延局のＩＤ重複時の動作」のデフォルト値
-        private eTestCategory category_slave_overlap = eTestCategory.basic;     // カテゴリ
+        private eTestCategory category_slave_overlap = eTestCategory.mandatory;     // カテゴリ
         private bool result_slave_overlap = false;                              // 結果
 
         // 確認項目「遅延局のＩＤ重複時の動作」の判定方式

@@ -1,0 +1,27 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace Conf_TestTool_ToMaster.Tests
+{
+    public class MenuTests
+    {
+        [Fact]
+        public void MenuShowsItsTextsAndExitClosesOnlyOnYes()
+        {
+            Ui.Run(() =>
+            {
+                var menu = new frmMenu();
+                menu.Show();
+                clsMasterTextTable t = menu.cParam.cTextTable;
+                Assert.Equal(t.MENU_F_Name, menu.Text);
+                Assert.Equal(t.MENU_L_Ver + t.MENU_T_Ver, Ui.Get<Label>(menu, "lblVer").Text);
+                Assert.Equal(t.MENU_T_Ver, menu.cParam.TestToolVer);
+
+                Assert.Equal(t.MENU_M_Close, Ui.Answer(() => Ui.Click(menu, "btnExit"), left: false));
+                Assert.False(menu.IsDisposed);
+                Ui.Answer(() => Ui.Click(menu, "btnExit"), left: true);
+                Assert.True(menu.IsDisposed);
+            });
+        }
+    }
+}
