@@ -3,6 +3,8 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Conf_TestTool_ToMaster.Tests
 {
     /// <summary>
@@ -22,6 +24,15 @@ namespace Conf_TestTool_ToMaster.Tests
             if (err != null) throw new Exception(err.Message, err);
         }
 
+        /// <summary>Makes a new empty folder the working directory (the backups and the log are written there).</summary>
+        public static string NewWorkDir()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "conftest_" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            Environment.CurrentDirectory = dir;
+            return dir;
+        }
+
         public static T Get<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, Any).GetValue(owner);
@@ -33,20 +44,26 @@ namespace Conf_TestTool_ToMaster.Tests
             typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
         }
 
-        /// <summary>Runs open; answers the frmMessage it shows with the left or right button; returns the message.</summary>
+        /// <summary>Every message that the last Answer call answered, in order.</summary>
+        public static System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
+
+        /// <summary>
+        /// Runs open; answers each frmMessage it shows, the first with the left or right button, the
+        /// rest with the right one (OK); returns the first message.
+        /// </summary>
         public static string Answer(Action open, bool left = false)
         {
-            string text = null;
+            Messages = new System.Collections.Generic.List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f is frmMessage && f.Visible)
+                    if (f is frmMessage && f.Visible && !(bool)(f.Tag ?? false))
                     {
-                        timer.Stop();
-                        text = Get<RichTextBox>(f, "richTextBoxMessage").Text;
-                        Click(f, left ? "button1" : "button2");
+                        f.Tag = true;
+                        Messages.Add(Get<RichTextBox>(f, "richTextBoxMessage").Text);
+                        Click(f, left && Messages.Count == 1 ? "button1" : "button2");
                         return;
                     }
                 }
@@ -54,7 +71,7 @@ namespace Conf_TestTool_ToMaster.Tests
             timer.Start();
             open();
             timer.Stop();
-            return text;
+            return Messages.Count > 0 ? Messages[0] : null;
         }
     }
 }

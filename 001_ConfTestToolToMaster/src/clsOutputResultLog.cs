@@ -42,12 +42,18 @@ namespace Conf_TestTool_ToMaster
             // relative to the working directory.
             sw = new System.IO.StreamWriter(fname, false, Encoding.GetEncoding("Shift_JIS"));
 
-            writeRequest(testDate);
-            writePartition();
-            writeTestList();
-            writePartition();
-            writeTestResult();
-            sw.Close();
+            try
+            {
+                writeRequest(testDate);
+                writePartition();
+                writeTestList();
+                writePartition();
+                writeTestResult();
+            }
+            finally
+            {
+                sw.Close();
+            }
             retStr = fname;
 
             return retStr;
@@ -76,7 +82,8 @@ namespace Conf_TestTool_ToMaster
         {
             string retstr = string.Empty;
 
-            retstr = retstr + "\"" + str + "\"";
+            // 値の中のダブルクォートは二重にする
+            retstr = retstr + "\"" + (str ?? "").Replace("\"", "\"\"") + "\"";
 
             return retstr;
         }
@@ -218,19 +225,19 @@ namespace Conf_TestTool_ToMaster
                 // drops that column from both.
                 if (testset.getHeadItem() != "")
                 {
-                    tempstr += testset.getHeadItem() + comma;
+                    tempstr += addDoubleQuotation(testset.getHeadItem()) + comma;
                 }
                 if (testset.getHeadSubItem() != "")
                 {
-                    tempstr += testset.getHeadSubItem() + comma;
+                    tempstr += addDoubleQuotation(testset.getHeadSubItem()) + comma;
                 }
                 if (testset.getHeadParam() != "")
                 {
-                    tempstr += testset.getHeadParam() + comma;
+                    tempstr += addDoubleQuotation(testset.getHeadParam()) + comma;
                 }
                 if (testset.getHeadResult() != "")
                 {
-                    tempstr += testset.getHeadResult() + comma;
+                    tempstr += addDoubleQuotation(testset.getHeadResult()) + comma;
                 }
                 tempstr = tempstr + strRet;
                 detailResult = testset.getDetailResult();

@@ -27,8 +27,8 @@ namespace Conf_TestTool_ToMaster
         /// </summary>
         private const string comma = "#";
         /// <summary>
-        /// Stands in for "\n" inside multi-line text so the text fits on one line. A '$' typed by
-        /// the user comes back as a newline on read.
+        /// Stands in for a line break ("\r\n" or "\n") inside multi-line text so the text fits on one
+        /// line; read back as Environment.NewLine. A '$' typed by the user comes back as a newline.
         /// </summary>
         private const string tempRet = "$";
         private const string namePASS = "PASS";
@@ -82,6 +82,7 @@ namespace Conf_TestTool_ToMaster
             }
             catch (Exception)
             {
+                if (sw != null) sw.Close();
                 bRet = false;
             }
 
@@ -164,7 +165,7 @@ namespace Conf_TestTool_ToMaster
             sw.WriteLine(rData.Deliverable[5, 2]);
             sw.WriteLine(rData.Deliverable[5, 3]);
             // Written last so that the newline-to-'$' substitution keeps it on a single line.
-            sw.WriteLine(rData.DemandMatters.Replace(strRet, tempRet));
+            sw.WriteLine(rData.DemandMatters.Replace("\r", "").Replace(strRet, tempRet));
         }
         //****************************************************************
         // Requestのバックアップ読込
@@ -375,7 +376,7 @@ namespace Conf_TestTool_ToMaster
                  rData.Deliverable [5,3]= readData[i][0];
                 i++;
                 // Turns '$' back into "\n", reversing the substitution made by writeRequest.
-                rData.DemandMatters = readData[i][0].Replace(tempRet, strRet);
+                rData.DemandMatters = readData[i][0].Replace(tempRet, Environment.NewLine);
                 i++;
 
                 bRet = true;
@@ -429,7 +430,7 @@ namespace Conf_TestTool_ToMaster
 
                 }
                 // Remarks go on one line with newlines replaced by '$'.
-                writestr = testset.getRemarks().Replace(strRet, tempRet);
+                writestr = testset.getRemarks().Replace("\r", "").Replace(strRet, tempRet);
                 sw.WriteLine(writestr);
             }
 
@@ -559,7 +560,7 @@ namespace Conf_TestTool_ToMaster
                         i++;
                     }
                     //// 試験者以外のコメント情報
-                    testData[j].setRemarks(readData[i][0].Replace(tempRet, strRet));
+                    testData[j].setRemarks(readData[i][0].Replace(tempRet, Environment.NewLine));
                     i++;
                 }
 

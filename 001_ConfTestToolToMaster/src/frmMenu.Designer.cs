@@ -70,6 +70,7 @@ namespace Conf_TestTool_ToMaster
             this.btnStep3.Size = new System.Drawing.Size(300, 32);
             this.btnStep3.TabIndex = 2;
             this.btnStep3.UseVisualStyleBackColor = true;
+            this.btnStep3.Click += new System.EventHandler(this.btnStep3_Click);
             // 
             // btnSave
             // 
@@ -78,6 +79,7 @@ namespace Conf_TestTool_ToMaster
             this.btnSave.Size = new System.Drawing.Size(145, 32);
             this.btnSave.TabIndex = 3;
             this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnLoad
             // 
@@ -86,6 +88,7 @@ namespace Conf_TestTool_ToMaster
             this.btnLoad.Size = new System.Drawing.Size(145, 32);
             this.btnLoad.TabIndex = 4;
             this.btnLoad.UseVisualStyleBackColor = true;
+            this.btnLoad.Click += new System.EventHandler(this.btnLoad_Click);
             // 
             // chkDebugMode
             // 

@@ -71,6 +71,50 @@ namespace Conf_TestTool_ToMaster
             return fMsg.selectButton == frmMessage.eSelectButton.Left;
         }
 
+        private void btnStep3_Click(object sender, EventArgs e)
+        {
+            string fname;
+            try
+            {
+                fname = new clsOutputResultLog().LogWrite(cParam);
+            }
+            catch (Exception)
+            {
+                ShowMessage(cParam.cTextTable.MENU_M_ErrWriteLog);
+                return;
+            }
+            ShowMessage(cParam.cTextTable.MENU_M_WriteLog + "\n" + fname);
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            clsTestInputBackUp cBackUp = new clsTestInputBackUp();
+            cBackUp.BackupWrite(cParam);
+            cBackUp.RequestBackupWrite(cParam);
+            ShowMessage(cParam.cTextTable.MENU_M_CompSave);
+        }
+
+        private void btnLoad_Click(object sender, EventArgs e)
+        {
+            clsTestInputBackUp cBackUp = new clsTestInputBackUp();
+            if (!cBackUp.CheckBackupFile() || !cBackUp.CheckBackupFileRequest())
+            {
+                ShowMessage(cParam.cTextTable.MENU_ERR_Load);
+                return;
+            }
+            if (ShowQuestion(cParam.cTextTable.MENU_M_Load))
+            {
+                if (cBackUp.BackupRead(cParam) && cBackUp.RequestBackupRead(cParam))
+                {
+                    ShowMessage(cParam.cTextTable.MENU_M_CompLoad);
+                }
+                else
+                {
+                    ShowMessage(cParam.cTextTable.MENU_ERR_Load);
+                }
+            }
+        }
+
         private void btnExit_Click(object sender, EventArgs e)
         {
             if (ShowQuestion(cParam.cTextTable.MENU_M_Close))
