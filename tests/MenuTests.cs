@@ -23,5 +23,20 @@ namespace Conf_TestTool_ToMaster.Tests
                 Assert.True(menu.IsDisposed);
             });
         }
+    
+        [Fact]
+        public void ErrorDialogShowsItsLeftButtonOnlyWhenAsked()
+        {
+            Ui.Run(() =>
+            {
+                foreach (bool show in new[] { true, false })
+                {
+                    var m = new frmMessage("message", "title", "L", "R", frmMessage.TYPE_ERR, show);
+                    m.Show();
+                    Assert.Equal(show, Ui.Get<Button>(m, "button1").Visible);
+                    m.Close();
+                }
+            });
+        }
     }
 }

@@ -33,6 +33,26 @@ namespace Conf_TestTool_ToMaster.Tests
             return dir;
         }
 
+        /// <summary>Pumps the UI thread until cond holds (false after the timeout).</summary>
+        public static bool WaitFor(Func<bool> cond, int ms = 15000)
+        {
+            var sw = System.Diagnostics.Stopwatch.StartNew();
+            while (!cond())
+            {
+                if (sw.ElapsedMilliseconds > ms) return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        /// <summary>The stand-in slaves of the tests, on the master IP and port that the settings name.</summary>
+        public static SlaveStandIn.StandIn StandIn(params SlaveStandIn.Slave[] slaves)
+        {
+            var s = Conf_TestTool_ToMaster.Properties.Settings.Default;
+            return new SlaveStandIn.StandIn(s.IpAddMaster1 + "." + s.IpAddMaster2 + "." + s.IpAddMaster3 + "." + s.IpAddMaster4, s.PortNo, slaves);
+        }
+
         public static T Get<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, Any).GetValue(owner);

@@ -300,8 +300,105 @@ namespace Conf_TestTool_ToMaster
             Settings.Default.RY_AreaCode1_16 = rekey[0];
         }
 
+        /// <summary>
+        /// 画面表示名称をテキストテーブルから設定する
+        /// </summary>
         private void setObjectName()
         {
+            clsMasterTextTable t = cParam.cTextTable;
+            cParam.NameTitle = t.appConfig_CC_LINK_IEF_Basic_CT_Tool_Master;
+            cParam.NameNodeConnect = t.appConfig_DeviceConnect;
+            cParam.NameNodeSearch = t.appConfig_ConnectedDeviceDetect;
+            cParam.NameGroup1 = t.appConfig_CyclicSend_Parameters;
+            cParam.NameMasterIpAddName = t.appConfig_IPAddress_MasterStationID;
+            cParam.NameParallelOffCount = t.appConfig_ParaOffTimeOutCount;
+            cParam.NameWaitTime = t.appConfig_ReplyWaitTime_10_66535;
+            cParam.NameSlaveSet = t.appConfig_EachSlaveStationSettings;
+            cParam.NameMyUnitInfo = t.appConfig_OwnStationUnitInfo;
+            cParam.NameLinkScanSet = t.appConfig_LinkScanSettings;
+            cParam.NameSelectNormal = t.appConfig_Normal;
+            cParam.NameSelectConstant = t.appConfig_ConstantLinkScan;
+            cParam.NameSetData = t.appConfig_SettingData;
+            cParam.NameImport = t.appConfig_Inport;
+            cParam.NameExport = t.appConfig_Export;
+            cParam.NameParamClear = t.appConfig_ParameterInit;
+            cParam.NameColSlaveNo = t.appConfig_SlaveStationNo;
+            cParam.NameColSlaveId = t.appConfig_SlaveStationID;
+            cParam.NameColIp1 = t.appConfig_Ip1;
+            cParam.NameColIp2 = t.appConfig_Ip2;
+            cParam.NameColIp3 = t.appConfig_Ip3;
+            cParam.NameColIp4 = t.appConfig_Ip4;
+            cParam.NameColOccupancy = t.appConfig_OccpiedStationNum;
+            cParam.NameCyclicSetStart = t.appConfig_CyclicStart;
+            cParam.NameMasterLinkState = t.appConfig_LinkStation;
+            cParam.NameCyclicStateOnForced = t.appConfig_CyclicStateONForced;
+            cParam.NameMasterProtVer = t.appConfig_ProtocolVersion;
+            cParam.NameGroupNo = t.appConfig_GroupID;
+            cParam.NameMasterNoticeInfo = t.appConfig_MasterStationNotificationInfo;
+            cParam.NameTimeInfo = t.appConfig_TimeInfo;
+            cParam.NameGroup2 = t.appConfig_Status_Direction;
+            cParam.NameCyclicStart = t.appConfig_CyclicStart;
+            cParam.NameCyclicStop = t.appConfig_CyclicStop;
+            cParam.NameMasterArbitrate = t.appConfig_MasterStationArbitrationResult;
+            cParam.NameMyDataLinkState = t.appConfig_OwnStationDataLinkState;
+            cParam.NameSlaveState = t.appConfig_SlaveStationNo1State;
+            cParam.NameStateParallelOffCount = t.appConfig_DisconnectDetectedNumber;
+            cParam.NameParallelOffCountClear = t.appConfig_ClearDisconnectDetectedNumber;
+            cParam.NameScanTime = t.appConfig_BaseReplyTime_ms;
+            cParam.NameScanAve = t.appConfig_AVG;
+            cParam.NameScanMax = t.appConfig_MAX;
+            cParam.NameScanMin = t.appConfig_MIN;
+            cParam.NameMeasurementDataCount = t.appConfig_MaxStoreDataNumber_MAX1000;
+            cParam.NameMeasurementDataClear = t.appConfig_ClearMeasurementValues;
+            cParam.NameMasterArbitrateNone = t.appConfig_NoMasterStationArbitration;
+            cParam.NameStateState = t.appConfig_State;
+            cParam.NameGroup3 = t.appConfig_MasterStation_OutputData;
+            cParam.NameGridColName = t.appConfig_Name;
+            cParam.NameGridColBinary = t.appConfig_Binary;
+            cParam.NameGridColHex = t.appConfig_HEX;
+            cParam.NameViewSubMonitor = t.appConfig_ShowMessage;
+            cParam.NameGridUpdate = t.appConfig_Update;
+            cParam.NameGridCancel = t.appConfig_Cancel;
+            cParam.NameGridClear = t.appConfig_Clear;
+            cParam.NameGroup4 = t.appConfig_SlaveStation_InputData;
+            cParam.NameRcvLinkState = t.appConfig_LinkStation;
+            cParam.NameRcvVendorCode = t.appConfig_VendorCode;
+            cParam.NameRcvTypeNameCode = t.appConfig_ModelCode;
+            cParam.NameRcvMachineVer = t.appConfig_MachineCode;
+            cParam.NameRcvSlaveId = t.appConfig_SlaveStationID;
+            cParam.NameRcvErrorCode = t.appConfig_ErrorCode;
+            cParam.NameRcvUnitInfo = t.appConfig_UnitInfo;
+            cParam.NameRcvMngInfo = t.appConfig_ManagementInfo;
+            cParam.NameSlaveStatus = t.appConfig_Status;
+            cParam.NameSlaveNoticeInfo = t.appConfig_SlaveStationNotificationInfo;
+            cParam.NameNoticeInfoItem = t.appConfig_Item;
+            cParam.NameNoticeInfoValue = t.appConfig_Value;
+            cParam.NameSlaveProtVer = t.appConfig_ProtocolVersion;
+            cParam.NameCheckSave = t.appConfig_SaveSettingsWhenExit;
+            cParam.NameBtnExit = t.appConfig_Exit;
+            cParam.NameAreaCheck = t.appConfig_ConfirmRange;
+            cParam.NameSelectAllNo = t.appConfig_AllNo;
+            cParam.NameSelectActiveNo = t.appConfig_ShowingNo;
+            cParam.NameSelectCancel = t.appConfig_Cancel;
+            cParam.NameSubMonitor = t.appConfig_Show_Cyclic_SendRecvCommand;
+            cParam.NameReqData = t.appConfig_RequestMessage;
+            cParam.NameAnsData = t.appConfig_ReplayMessage;
+            cParam.NameSubMoniClear = t.appConfig_Clear;
+            cParam.NameSubMoniClose = t.appConfig_Close;
+            cParam.NameSetNameColor = t.appConfig_SetNameColor;
+            cParam.NameIpAddrSet = t.appConfig_IpAddrSet;
+            cParam.NameMessageStop = t.appConfig_MessageStop;
+            cParam.NameMessageRun = t.appConfig_MessageRun;
+            cParam.NameTitleNodeSearch = t.appConfig_TitleNodeSearch;
+            cParam.NameCloseNodeSearch = t.appConfig_CloseNodeSearch;
+            cParam.StateStartON = t.appConfig_StartDirectionON;
+            cParam.StateStartOFF = t.appConfig_StartDirectionOFF;
+            cParam.StateCyclic = t.appConfig_UnderCyclicSending;
+            cParam.StatePararellOff = t.appConfig_UnderDisconnect;
+            cParam.StateNotSet = t.appConfig_UnSetting;
+            cParam.StateOccpancyErr = t.appConfig_OccErr;
+            // NameTestList has no text of its own; the test list's caption is used
+            cParam.NameTestList = t.LIST_FormName;
         }
     }
 }

@@ -462,7 +462,7 @@ namespace Conf_TestTool_ToMaster
             catch (System.Exception ex)
             {
                 // 	想定外の電文。もしくは不正な電文
-                retCode = ushort.Parse(cErrMsg.ECODE_EXCEPTION);
+                retCode = ushort.Parse(cErrMsg.ECODE_EXCEPTION, System.Globalization.NumberStyles.HexNumber);
                 excpMsg = ex.GetHashCode().ToString() + ":" + ex.Message;
             }
             finally
@@ -876,8 +876,8 @@ namespace Conf_TestTool_ToMaster
                 long memo6 = long.Parse(cslv.SlaveMngInfo);
                 cParam.setSlaveMngInfo(System.Convert.ToString(memo6, 16).ToString().PadLeft(8, '0').ToUpper(), (ushort)(maxArea + ix - 1));
 
-                // 装置動作カウンタをセット
-                ushort memo7 = 1;
+                // プロトコルバージョンをセット
+                ushort memo7 = ushort.Parse(cslv.ProtocolVer);
                 cParam.setSlaveProtVer(memo7, (ushort)(maxArea + ix - 1));
             }
         }
@@ -1317,8 +1317,6 @@ namespace Conf_TestTool_ToMaster
             {
                 var ipCount = cParam.ResIP.Count;
 
-                // ipCount is taken before the loop. If the list is cleared inside the loop, the
-                // next pass reads ResIP[x] on an empty list and throws.
                 for (int x = 0; x < ipCount; x++)
                 {
                     var cnt = 0;
@@ -1331,13 +1329,7 @@ namespace Conf_TestTool_ToMaster
                         }
                     }
 
-                    // Any stored IP that does not match clears the whole list, so only the entries
-                    // before the first mismatch take part in the duplicate test.
-                    if (cnt != 4)
-                    {
-                        cParam.ResIP.Clear();
-                    }
-                    else
+                    if (cnt == 4)
                     {
                         //重複したIPが存在する
                         result = false;
@@ -1599,6 +1591,13 @@ namespace Conf_TestTool_ToMaster
                         cParam.ResIP.Clear();
                     }
 
+                    // 送信メッセージを画面表示用に格納（送信前に更新する）
+                    cParam.SndReqMsg = new byte[msgSize];
+                    System.Buffer.BlockCopy(this.SndMsg, 0, cParam.SndReqMsg, 0, (int)msgSize);
+                    cParam.SndFlg = true;
+                    // 	送信画面表示（正常）処理
+                    cParam.SndOtherMsg = "[" + cParam.cTextTable.clsCyclicControl_Nomarl + "]";
+
                     // 電文連続送信のため、1秒のTimeOut設定を外し、5ms程度の送信スリープをいれて、送信を連続して行わせるようにする。
                     System.Threading.Thread.Sleep(5);
 
@@ -1610,8 +1609,6 @@ namespace Conf_TestTool_ToMaster
                     CyclicMode = MODE_SND;					// 送信状態
                     CyclicEvent = EVENT_SND_WAIT;			// spySnd完了待ち
 
-                    // 	送信画面表示（正常）処理
-                    cParam.SndOtherMsg = "[" + cParam.cTextTable.clsCyclicControl_Nomarl + "]";
                 }
 
                 // On a build error the state moves to SND/END, so the table dispatches CyclicEnd
@@ -1624,10 +1621,6 @@ namespace Conf_TestTool_ToMaster
                     cParam.SndOtherMsg = "[" + cParam.cTextTable.clsCyclicControl_Abnormal + "]";
                 }
 
-                // 送信メッセージを画面表示用に格納
-                cParam.SndReqMsg = new byte[msgSize];
-                System.Buffer.BlockCopy(this.SndMsg, 0, cParam.SndReqMsg, 0, (int)msgSize);
-                cParam.SndFlg = true;
             }
             catch (System.Exception ex)
             {
@@ -2049,8 +2042,8 @@ namespace Conf_TestTool_ToMaster
                     {
                         //異常発生
                         ushort nowSlvNo = cParam.cSlaveParam.getSlaveNo((ushort)(ix - 1));
-                        cParam.setSlaveDataLinkState(cParam.LED_ERROR, nowSlvNo);
-                        cParam.setSlaveStopDataLink(cErrMsg.ECODE_CYCLIC_PARALLEL, nowSlvNo);
+                        cParam.setSlaveDataLinkState(cParam.LED_ERROR, (ushort)(nowSlvNo - 1));
+                        cParam.setSlaveStopDataLink(cErrMsg.ECODE_CYCLIC_PARALLEL, (ushort)(nowSlvNo - 1));
                         cCalc.ControlBitOnOff(maxArea, ix, false, ref cParam.ParallelOffCountInfo);
                         //占有数分も記録
                         ushort slvOccNum = cParam.cSlaveParam.getOccupancyNum((ushort)(ix - 1));

@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
+using Conf_TestTool_ToMaster.Properties;
 
 namespace Conf_TestTool_ToMaster
 {
@@ -8,13 +11,381 @@ namespace Conf_TestTool_ToMaster
     public partial class frmMain : Form
     {
         private clsParam cParam;
+        private clsConst cConst = new clsConst();
+        private clsCalc cCalc = new clsCalc();
+        private clsConfigControl cConfig;
+        private clsErrMng cErrMng;
+        private frmSubMonitor fSubMoni;
+        private Queue<clsDataMng> msgq = new Queue<clsDataMng>();
+        private clsCyclicControl cCyclic;
+
+        /// <summary>
+        /// デバッグモード（メニュー画面で設定）
+        /// </summary>
+        public bool DebugMode;
 
         /// <summary>
         /// コンストラクタ（clsCyclicControlを生成しないこと）
+        /// 設定の読込は表示時（Load）に行う
         /// </summary>
         public frmMain(clsParam param)
         {
             cParam = param;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// サイクリック伝送中か
+        /// </summary>
+        private bool IsCyclicRunning()
+        {
+            return (cCyclic != null) && !cCyclic.endflg;
+        }
+
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+            cConfig = new clsConfigControl(cParam);
+            cErrMng = new clsErrMng(cParam.cTextTable);
+            cErrMng.StatusChanged += ErrMng_StatusChanged;
+            cErrMng.ShowStatusChanged += ErrMng_ShowStatusChanged;
+            fSubMoni = new frmSubMonitor(cParam);
+
+            ReadSetting();
+            SetObjectName();
+            this.chkNoMasterArbitration.Visible = DebugMode;
+            this.colDebugState.Visible = DebugMode;
+            this.tmrUpdate.Start();
+        }
+
+        /// <summary>
+        /// 設定の読込（設定ファイル＋マスタIP/ポート）と画面への表示
+        /// </summary>
+        private void ReadSetting()
+        {
+            cConfig.ReadConfigFile();
+            cParam.cMasterParam.setIpAddMasterNum(Settings.Default.IpAddMaster1, Settings.Default.IpAddMaster2, Settings.Default.IpAddMaster3, Settings.Default.IpAddMaster4);
+            cParam.cMasterParam.setPortNo(Settings.Default.PortNo);
+            cParam.cMasterParam.setMyUnitInfo(Settings.Default.MyUnitInfo);
+            ShowParam();
+        }
+
+        /// <summary>
+        /// 画面表示名称の設定
+        /// </summary>
+        private void SetObjectName()
+        {
+            this.Text = cParam.NameTitle;
+            this.grpParam.Text = cParam.NameGroup1;
+            this.lblMasterIp.Text = cParam.NameMasterIpAddName;
+            this.lblProtVer.Text = cParam.NameMasterProtVer;
+            this.lblGroupNo.Text = cParam.NameGroupNo;
+            this.lblWaitTime.Text = cParam.NameWaitTime;
+            this.lblParallelOff.Text = cParam.NameParallelOffCount;
+            this.lblMyUnitInfo.Text = cParam.NameMyUnitInfo;
+            this.grpLinkScan.Text = cParam.NameLinkScanSet;
+            this.rdoNormal.Text = cParam.NameSelectNormal;
+            this.rdoConstant.Text = cParam.NameSelectConstant;
+            this.chkNoMasterArbitration.Text = cParam.NameMasterArbitrateNone;
+            this.lblSlaveSet.Text = cParam.NameSlaveSet;
+            this.colSlaveNo.HeaderText = cParam.NameColSlaveNo;
+            this.colSlaveId.HeaderText = cParam.NameColSlaveId;
+            this.colIp1.HeaderText = cParam.NameColIp1;
+            this.colIp2.HeaderText = cParam.NameColIp2;
+            this.colIp3.HeaderText = cParam.NameColIp3;
+            this.colIp4.HeaderText = cParam.NameColIp4;
+            this.colOccupancy.HeaderText = cParam.NameColOccupancy;
+            this.colCyclicStart.HeaderText = cParam.NameCyclicSetStart;
+            this.colLinkState.HeaderText = cParam.NameMasterLinkState;
+            this.colDebugState.HeaderText = cParam.NameCyclicStateOnForced;
+            this.grpStatus.Text = cParam.NameGroup2;
+            this.btnCyclicStart.Text = cParam.NameCyclicStart;
+            this.btnCyclicStop.Text = cParam.NameCyclicStop;
+            this.lblState.Text = cParam.NameStateState;
+            this.lblArbitrate.Text = cParam.NameMasterArbitrate;
+            this.lblDataLink.Text = cParam.NameMyDataLinkState;
+            this.btnShowMessage.Text = cParam.NameViewSubMonitor;
+            this.btnTestList.Text = cParam.NameTestList;
+            this.chkSave.Text = cParam.NameCheckSave;
+            this.btnExit.Text = cParam.NameBtnExit;
+            fSubMoni.Text = cParam.NameSubMonitor;
+        }
+
+        /// <summary>
+        /// パラメータの画面表示
+        /// </summary>
+        private void ShowParam()
+        {
+            byte[] ip = cParam.cMasterParam.getIpAddMasterByte();
+            TextBox[] txtIp = { txtIp1, txtIp2, txtIp3, txtIp4 };
+            for (int i = 0; i < 4; i++)
+            {
+                txtIp[i].Text = ip[i].ToString();
+            }
+            txtGroupNo.Text = cParam.getGroupNo().ToString();
+            txtWaitTime.Text = cParam.cMasterParam.getWaitTime().ToString();
+            txtParallelOff.Text = cParam.cMasterParam.getParallelOffCount().ToString();
+            txtMyUnitInfo.Text = cParam.cMasterParam.getMyUnitInfo().ToString();
+            rdoConstant.Checked = (cParam.cMasterParam.getLinkScanState() == 1);
+            rdoNormal.Checked = !rdoConstant.Checked;
+
+            byte[] start = cParam.getCyclicSetStart();
+            byte[] debug = cParam.getDebugState();
+            dgvSlave.Rows.Clear();
+            for (ushort i = 0; i < clsParam.MAX_STATION_NUM; i++)
+            {
+                byte[] sip = cParam.cSlaveParam.getIpAddSlaveByte(i);
+                dgvSlave.Rows.Add((i + 1).ToString(), "", sip[0].ToString(), sip[1].ToString(), sip[2].ToString(), sip[3].ToString(),
+                    cParam.cSlaveParam.getOccupancyNum(i).ToString(),
+                    cCalc.CheckBitOnOff(start, cParam.getMaxBitNum(), (ushort)(i + 1)), "",
+                    cCalc.CheckBitOnOff(debug, cParam.getMaxBitNum(), (ushort)(i + 1)));
+            }
+        }
+
+        /// <summary>
+        /// 入力値の確認（空欄・型・範囲）。異常時は画面入力エラーを表示して-1を返す
+        /// </summary>
+        private int CheckNum(string text, int min, int max)
+        {
+            int value;
+            string code = null;
+            if (string.IsNullOrEmpty(text))
+            {
+                code = cErrMng.ECODE_MONITOR_BLANK_ERR;
+            }
+            else if (!int.TryParse(text, out value))
+            {
+                code = cErrMng.ECODE_MONITOR_TYPE_ERR;
+            }
+            else if ((value < min) || (value > max))
+            {
+                code = cErrMng.ECODE_MONITOR_THRESHOLD_OVER;
+            }
+            else
+            {
+                return value;
+            }
+            cErrMng.ViewErrMsg_ST(code);
+            return -1;
+        }
+
+        /// <summary>
+        /// 画面の入力値をパラメータに設定する。入力異常時はfalse
+        /// </summary>
+        private bool SetParam()
+        {
+            dgvSlave.EndEdit();
+            int[] ip = {
+                CheckNum(txtIp1.Text, cConst.IP1_ADD_MIN, cConst.IP1_ADD_MAX), CheckNum(txtIp2.Text, cConst.IP2_ADD_MIN, cConst.IP2_ADD_MAX),
+                CheckNum(txtIp3.Text, cConst.IP3_ADD_MIN, cConst.IP3_ADD_MAX), CheckNum(txtIp4.Text, cConst.IP4_ADD_MIN, cConst.IP4_ADD_MAX) };
+            int groupNo = CheckNum(txtGroupNo.Text, cConst.GROUP_NO_MIN, cConst.GROUP_NO_MAX);
+            int waitTime = CheckNum(txtWaitTime.Text, cConst.WAIT_TIME_MIN, cConst.WAIT_TIME_MAX);
+            int parallelOff = CheckNum(txtParallelOff.Text, cConst.PARALLEL_OFF_MIN, cConst.PARALLEL_OFF_MAX);
+            int unitInfo = CheckNum(txtMyUnitInfo.Text, cConst.MY_UNIT_INFO_MIN, cConst.MY_UNIT_INFO_MAX);
+            if ((Array.IndexOf(ip, -1) >= 0) || (groupNo < 0) || (waitTime < 0) || (parallelOff < 0) || (unitInfo < 0))
+            {
+                return false;
+            }
+
+            byte[] start = new byte[2];
+            byte[] debug = new byte[2];
+            ushort slaveNo = 1;
+            for (ushort i = 0; i < clsParam.MAX_STATION_NUM; i++)
+            {
+                DataGridViewCellCollection cells = dgvSlave.Rows[i].Cells;
+                int occ = CheckNum(Convert.ToString(cells[colOccupancy.Index].Value), 0, cConst.OCCUPANCY_MAX);
+                if (occ < 0)
+                {
+                    return false;
+                }
+                byte[] sip = new byte[4];
+                for (int j = 0; j < 4; j++)
+                {
+                    int octet = (occ == 0) ? 0 : CheckNum(Convert.ToString(cells[colIp1.Index + j].Value), cConst.IP_ADD_MIN, (j == 3) ? cConst.IP4_ADD_MAX : cConst.IP_ADD_MAX);
+                    if (octet < 0)
+                    {
+                        return false;
+                    }
+                    sip[j] = (byte)octet;
+                }
+                cParam.cSlaveParam.setIpAddSlaveNum(i, sip);
+                cParam.cSlaveParam.setOccupancyNum(i, (ushort)occ);
+                // 先頭局番号（占有局数の累計、1始まり）。未使用は0
+                if ((occ != 0) && (slaveNo + occ - 1 > cConst.SLAVE_NO_MAX))
+                {
+                    cErrMng.ViewErrMsg_ST(cErrMng.ECODE_MONITOR_THRESHOLD_OVER);
+                    return false;
+                }
+                cParam.cSlaveParam.setSlaveNo(i, (occ == 0) ? (ushort)0 : slaveNo);
+                slaveNo += (ushort)occ;
+                cCalc.ControlBitOnOff(cParam.getMaxBitNum(), (ushort)(i + 1), Convert.ToBoolean(cells[colCyclicStart.Index].Value), ref start);
+                cCalc.ControlBitOnOff(cParam.getMaxBitNum(), (ushort)(i + 1), DebugMode && Convert.ToBoolean(cells[colDebugState.Index].Value), ref debug);
+            }
+
+            cParam.cMasterParam.setIpAddMasterNum((byte)ip[0], (byte)ip[1], (byte)ip[2], (byte)ip[3]);
+            cParam.setGroupNo((byte)groupNo);
+            cParam.cMasterParam.setWaitTime((ushort)waitTime);
+            cParam.cMasterParam.setParallelOffCount((ushort)parallelOff);
+            cParam.cMasterParam.setMyUnitInfo((ushort)unitInfo);
+            cParam.cMasterParam.setLinkScanState((ushort)(rdoConstant.Checked ? 1 : 0));
+            cParam.cMasterParam.setNoMasterArbitration(DebugMode && chkNoMasterArbitration.Checked);
+            cParam.setCyclicSetStart(start);
+            cParam.setDebugState(debug);
+            return true;
+        }
+
+        private void btnCyclicStart_Click(object sender, EventArgs e)
+        {
+            if (IsCyclicRunning() || !SetParam())
+            {
+                return;
+            }
+            cErrMng.ClearShowMsg();
+            cCyclic = new clsCyclicControl(cParam, fSubMoni, msgq, cErrMng);
+            cCyclic.frmMainInstance = this;
+            cCyclic.ControlStart();
+        }
+
+        private void btnCyclicStop_Click(object sender, EventArgs e)
+        {
+            if (cCyclic != null)
+            {
+                cCyclic.ControlStop();
+                cCyclic = null;
+            }
+        }
+
+        /// <summary>
+        /// 状態表示の更新（サイクリック制御は別スレッドのため周期更新）
+        /// </summary>
+        private void tmrUpdate_Tick(object sender, EventArgs e)
+        {
+            ledState.ButtonState = cParam.getCyclicTransState();
+            ledArbitrate.ButtonState = cParam.getMasterArbitrateState();
+            ledDataLink.ButtonState = cParam.getDataLinkState();
+            ledState.LedReflesh();
+            ledArbitrate.LedReflesh();
+            ledDataLink.LedReflesh();
+            lblStopFactor.Text = cParam.cTextTable.appConfig_DataLinkStopCause + " : " + cParam.getStopFactor();
+
+            bool running = IsCyclicRunning();
+            byte[] start = cParam.getCyclicSetStart();
+            for (ushort i = 0; i < clsParam.MAX_STATION_NUM; i++)
+            {
+                ushort no = cParam.cSlaveParam.getSlaveNo(i);
+                string state;
+                if (no == 0)
+                {
+                    state = cParam.StateNotSet;
+                }
+                else if (cParam.EndCode[i] == Convert.ToUInt16(cParam.ENDCODE_ERR_OCCUPANCY, 16))
+                {
+                    state = cParam.StateOccpancyErr;
+                }
+                else if (running && (cParam.getSlaveDataLinkState((ushort)(no - 1)) == cParam.LED_NORMAL))
+                {
+                    state = cParam.StateCyclic;
+                }
+                else if (running && (cParam.getSlaveDataLinkState((ushort)(no - 1)) == cParam.LED_ERROR))
+                {
+                    state = cParam.StatePararellOff;
+                }
+                else
+                {
+                    state = cCalc.CheckBitOnOff(start, cParam.getMaxBitNum(), (ushort)(i + 1)) ? cParam.StateStartON : cParam.StateStartOFF;
+                }
+                dgvSlave.Rows[i].Cells[colLinkState.Index].Value = state;
+                dgvSlave.Rows[i].Cells[colSlaveId.Index].Value = (no == 0) ? "" : cParam.getSlaveId((ushort)(no - 1));
+            }
+        }
+
+        /// <summary>
+        /// エラーメッセージ（画面表示）
+        /// </summary>
+        private void ErrMng_StatusChanged(string rmsg, bool flg)
+        {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action(() => lblMessage.Text = rmsg));
+            }
+            else
+            {
+                lblMessage.Text = rmsg;
+            }
+        }
+
+        /// <summary>
+        /// エラーメッセージ（ダイアログ表示）
+        /// </summary>
+        private void ErrMng_ShowStatusChanged(string message, string title, string buttonL, string buttonR, ushort msgtype, bool btn1_show)
+        {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action(() => ErrMng_ShowStatusChanged(message, title, buttonL, buttonR, msgtype, btn1_show)));
+                return;
+            }
+            new frmMessage(message, title, buttonL, buttonR, msgtype, btn1_show).ShowDialog(this);
+        }
+
+        /// <summary>
+        /// メッセージ表示（OKのみ）
+        /// </summary>
+        private void ShowMessage(string message)
+        {
+            frmMessage fMsg = new frmMessage(message, this.Text, "", cParam.cTextTable.appConfig_OK);
+            fMsg.buttonL_Enable = false;
+            fMsg.ShowDialog(this);
+        }
+
+        private void btnShowMessage_Click(object sender, EventArgs e)
+        {
+            fSubMoni.SetObjectName(cParam.NameReqData, cParam.NameAnsData, cParam.NameSubMoniClear, cParam.NameSubMoniClose, cParam.NameMessageRun, cParam.NameMessageStop);
+            if (!fSubMoni.Visible)
+            {
+                fSubMoni.UpdateSubMonitorStart();
+                fSubMoni.SetShowPlace(this.Left, this.Top, this.Width, this.Height);
+                fSubMoni.Show(this);
+            }
+        }
+
+        private void btnTestList_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            if (!IsCyclicRunning() && chkSave.Checked && SetParam())
+            {
+                try
+                {
+                    cConfig.SaveConfigFile();
+                    byte[] ip = cParam.cMasterParam.getIpAddMasterByte();
+                    Settings.Default.IpAddMaster1 = ip[0];
+                    Settings.Default.IpAddMaster2 = ip[1];
+                    Settings.Default.IpAddMaster3 = ip[2];
+                    Settings.Default.IpAddMaster4 = ip[3];
+                    Settings.Default.MyUnitInfo = cParam.cMasterParam.getMyUnitInfo();
+                    Settings.Default.Save();
+                }
+                catch (Exception)
+                {
+                    cErrMng.ViewErrMsg_ST(cErrMng.ECODE_END_SETTING_SAVE);
+                }
+            }
+            this.Close();
+        }
+
+        private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // サイクリック伝送中は終了不可
+            if (IsCyclicRunning())
+            {
+                e.Cancel = true;
+                ShowMessage(cParam.cTextTable.appConfig_CloseErr);
+                return;
+            }
+            this.tmrUpdate.Stop();
+            fSubMoni.UpdateSubMonitorStop();
+            fSubMoni.Dispose();
         }
     }
 }

@@ -62,6 +62,7 @@ namespace Conf_TestTool_ToMaster
             this.btnStep2.Size = new System.Drawing.Size(300, 32);
             this.btnStep2.TabIndex = 1;
             this.btnStep2.UseVisualStyleBackColor = true;
+            this.btnStep2.Click += new System.EventHandler(this.btnStep2_Click);
             // 
             // btnStep3
             // 

@@ -71,6 +71,14 @@ namespace Conf_TestTool_ToMaster
             return fMsg.selectButton == frmMessage.eSelectButton.Left;
         }
 
+        private void btnStep2_Click(object sender, EventArgs e)
+        {
+            frmMain fMain = new frmMain(cParam);
+            fMain.DebugMode = this.chkDebugMode.Checked;
+            fMain.ShowDialog(this);
+            fMain.Dispose();
+        }
+
         private void btnStep3_Click(object sender, EventArgs e)
         {
             string fname;

@@ -281,6 +281,7 @@ namespace Conf_TestTool_ToMaster
 
             // Control setters go through Invoke when called off the creating thread; selectButton
             // is a plain property and is set directly.
+            this.buttonL_Enable = btn1_show;        // ボタン１表示有無（ロード時に参照）
             if (this.InvokeRequired) //コントロールが異なるスレッドで作られたか確認
             {
                 // コントロール作成スレッドに処理を実行

@@ -162,10 +162,9 @@ namespace Conf_TestTool_ToMaster
                             this.Invoke(new ListBoxUpdateData(AddAnsText), this.lstInAnsMsg);
                         else
                             this.AddAnsText(this.lstInAnsMsg);
-
-                        // 1000ms間隔で呼
-                        Thread.Sleep(1000);
                     }
+                    // 1000ms間隔で呼（更新停止中も待つ）
+                    Thread.Sleep(1000);
                 }
             }
             catch (Exception)
@@ -288,7 +287,7 @@ namespace Conf_TestTool_ToMaster
             try
             {
                 // 現在時刻
-                strSndMsg.Append(dtNow.ToString("yyyy/MM/dd_hh:mm:ss:fff") + " ");
+                strSndMsg.Append(dtNow.ToString("yyyy/MM/dd_HH:mm:ss:fff") + " ");
 
                 // TXの文字
                 strSndMsg.Append(cParam.SndOtherMsg + " ");
@@ -325,7 +324,7 @@ namespace Conf_TestTool_ToMaster
             try
             {
                 // 現在時刻
-                strRcvMsg.Append(dtNow.ToString("yyyy/MM/dd_hh:mm:ss:fff") + " ");
+                strRcvMsg.Append(dtNow.ToString("yyyy/MM/dd_HH:mm:ss:fff") + " ");
 
                 // "RX:"の文字
                 strRcvMsg.Append(cParam.RcvOtherMsg + " ");

@@ -1,0 +1,133 @@
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using SlaveStandIn;
+using Xunit;
+
+namespace Conf_TestTool_ToMaster.Tests
+{
+    public class CyclicTests
+    {
+        static void SetRow(DataGridView grid, int row, string ip, int occ)
+        {
+            string[] o = ip.Split('.');
+            for (int j = 0; j < 4; j++) grid.Rows[row].Cells[2 + j].Value = o[j];
+            grid.Rows[row].Cells[6].Value = occ.ToString();
+            grid.Rows[row].Cells[7].Value = true;
+        }
+
+        static frmMain OpenMain(clsParam p)
+        {
+            var f = new frmMain(p);
+            f.Show();
+            var grid = Ui.Get<DataGridView>(f, "dgvSlave");
+            SetRow(grid, 0, "127.0.0.2", 1);
+            SetRow(grid, 1, "127.0.0.3", 2);
+            return f;
+        }
+
+        [Fact]
+        public void CyclicStartRunsWithTwoSlavesShowsDisconnectionAndStops()
+        {
+            Ui.NewWorkDir();
+            using (var standIn = Ui.StandIn(new Slave("127.0.0.2", 1, 0x1234), new Slave("127.0.0.3", 2, 0x5678)))
+            {
+                Ui.Run(() =>
+                {
+                    var p = new clsParam();
+                    frmMain f = OpenMain(p);
+                    var grid = Ui.Get<DataGridView>(f, "dgvSlave");
+                    Ui.Click(f, "btnCyclicStart");
+                    Assert.True(Ui.WaitFor(() => (string)grid.Rows[0].Cells[8].Value == p.StateCyclic && (string)grid.Rows[1].Cells[8].Value == p.StateCyclic));
+                    Assert.True(Ui.WaitFor(() => p.getDataLinkState() == p.LED_NORMAL));
+                    Assert.Equal(p.LED_NORMAL, Ui.Get<LedControl.LedButton>(f, "ledState").ButtonState);
+                    Assert.Equal(p.LED_NORMAL, Ui.Get<LedControl.LedButton>(f, "ledArbitrate").ButtonState);
+                    Assert.Equal("127.0.0.2_1", (string)grid.Rows[0].Cells[1].Value);
+                    Assert.Equal("127.0.0.3_1", (string)grid.Rows[1].Cells[1].Value);
+                    Assert.Equal("1234", p.getSlaveVendorCode(0));
+                    Assert.Equal("5678", p.getSlaveVendorCode(2));
+
+                    standIn.Find("127.0.0.3").Silent = true;
+                    Assert.True(Ui.WaitFor(() => (string)grid.Rows[1].Cells[8].Value == p.StatePararellOff));
+                    Assert.Equal(p.StateCyclic, (string)grid.Rows[0].Cells[8].Value);
+                    standIn.Find("127.0.0.2").Silent = true;
+                    Assert.True(Ui.WaitFor(() => Ui.Get<Label>(f, "lblMessage").Text != ""));
+
+                    Ui.Click(f, "btnCyclicStop");
+                    Assert.True(Ui.WaitFor(() => p.getCyclicTransState() == p.LED_STOP));
+                    // the monitor's last request line is the frame last sent, not the one before it
+                    Thread.Sleep(200);
+                    var sent = Ui.Get<ListBox>(Ui.Get<frmSubMonitor>(f, "fSubMoni"), "lstInReqMsg");
+                    Assert.EndsWith(string.Concat(p.SndReqMsg.Select(b => b.ToString("X2") + " ")), (string)sent.Items[sent.Items.Count - 1]);
+                    f.Close();
+                    Assert.True(f.IsDisposed);
+                });
+            }
+        }
+
+        [Fact]
+        public void OutOfRangeOrEmptyInputGivesTheInputErrorAndDoesNotStart()
+        {
+            Ui.NewWorkDir();
+            Ui.Run(() =>
+            {
+                var p = new clsParam();
+                frmMain f = OpenMain(p);
+                var grid = Ui.Get<DataGridView>(f, "dgvSlave");
+                var err = new clsErrMng(p.cTextTable);
+                grid.Rows[0].Cells[6].Value = "17";
+                Assert.EndsWith(err.EMSG_MONITOR_THRESHOLD_OVER, Ui.Answer(() => Ui.Click(f, "btnCyclicStart")));
+                grid.Rows[0].Cells[6].Value = "1";
+                Ui.Get<TextBox>(f, "txtWaitTime").Text = "";
+                Assert.EndsWith(err.EMSG_MONITOR_BLANK_ERR, Ui.Answer(() => Ui.Click(f, "btnCyclicStart")));
+                Assert.Null(Ui.Get<clsCyclicControl>(f, "cCyclic"));
+                f.Close();
+            });
+        }
+    
+        [Fact]
+        public void ParallelOffOfStation16MarksItsRowAndKeepsCycling()
+        {
+            Ui.NewWorkDir();
+            using (var standIn = Ui.StandIn(new Slave("127.0.0.2", 15), new Slave("127.0.0.3", 1)))
+            {
+                Ui.Run(() =>
+                {
+                    var p = new clsParam();
+                    frmMain f = OpenMain(p);
+                    var grid = Ui.Get<DataGridView>(f, "dgvSlave");
+                    grid.Rows[0].Cells[6].Value = "15";
+                    grid.Rows[1].Cells[6].Value = "1";
+                    Ui.Click(f, "btnCyclicStart");
+                    Assert.True(Ui.WaitFor(() => (string)grid.Rows[1].Cells[8].Value == p.StateCyclic));
+                    standIn.Find("127.0.0.3").Silent = true;
+                    Assert.True(Ui.WaitFor(() => (string)grid.Rows[1].Cells[8].Value == p.StatePararellOff));
+                    ushort seq = p.FlarmSeqNo;
+                    Assert.True(Ui.WaitFor(() => p.FlarmSeqNo > seq + 5));
+                    Assert.Equal(p.StateCyclic, (string)grid.Rows[0].Cells[8].Value);
+                    Ui.Click(f, "btnCyclicStop");
+                    f.Close();
+                });
+            }
+        }
+
+        [Fact]
+        public void DuplicatedSlaveIdIsReportedEvenAfterAnotherSlaveAnswered()
+        {
+            Ui.NewWorkDir();
+            // replies arrive as .2, .3, then .2 again
+            using (var standIn = Ui.StandIn(new Slave("127.0.0.2", 1), new Slave("127.0.0.3", 2), new Slave("127.0.0.2", 1)))
+            {
+                Ui.Run(() =>
+                {
+                    var p = new clsParam();
+                    frmMain f = OpenMain(p);
+                    string msg = Ui.Answer(() => { Ui.Click(f, "btnCyclicStart"); Ui.WaitFor(() => Ui.Messages.Count > 0); });
+                    Assert.EndsWith(new clsErrMng(p.cTextTable).EMSG_SLAVE_ID_OVERLAP, msg);
+                    Ui.Click(f, "btnCyclicStop");
+                    f.Close();
+                });
+            }
+        }
+    }
+}
