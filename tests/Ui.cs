@@ -64,6 +64,30 @@ namespace Conf_TestTool_ToMaster.Tests
             typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Runs open; hands the first form of type T that it shows to act (which closes it).</summary>
+        public static void WithDialog<T>(Action open, Action<T> act) where T : Form
+        {
+            bool done = false;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible && !done)
+                    {
+                        done = true;
+                        timer.Stop();
+                        act((T)f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            open();
+            timer.Stop();
+            if (!done) throw new Exception(typeof(T).Name + " was not shown");
+        }
+
         /// <summary>Every message that the last Answer call answered, in order.</summary>
         public static System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
 

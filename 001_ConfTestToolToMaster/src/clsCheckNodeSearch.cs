@@ -218,21 +218,14 @@ namespace Conf_TestTool_ToMaster
             detailResult_node_search[4].param = param.NodeSearchServerIpSize;
             detailResult_node_search[5].param = param.NodeSearchServerIp;
             detailResult_node_search[6].param = param.NodeSearchServerSubnet;
-            // A row is marked PASS only when its preset value equals the reported value. A
-            // mismatch sets no FAIL and leaves the earlier result in place. If the reported value
-            // is null, CompareTo returns a positive number, so the row is not passed.
-            if (detailResult_node_search[7].param.CompareTo(param.NodeSearchServerDGW) == 0)
-            {
-                detailResult_node_search[7].result = eTestResult.PASS;
-            }
+            // A row is marked PASS when its preset value equals the reported value, FAIL otherwise.
+            // If the reported value is null, CompareTo returns a positive number, so the row fails.
+            detailResult_node_search[7].result = (detailResult_node_search[7].param.CompareTo(param.NodeSearchServerDGW) == 0) ? eTestResult.PASS : eTestResult.FAIL;
 
             // A host name size of "00" means no host name was reported, so this one match passes
             // both the size row (8) and the host name row (9).
-            if (detailResult_node_search[8].param.CompareTo(param.NodeSearchServerHostNameSize) == 0)
-            {
-                detailResult_node_search[8].result = eTestResult.PASS;
-                detailResult_node_search[9].result = eTestResult.PASS;
-            }
+            detailResult_node_search[8].result = (detailResult_node_search[8].param.CompareTo(param.NodeSearchServerHostNameSize) == 0) ? eTestResult.PASS : eTestResult.FAIL;
+            detailResult_node_search[9].result = detailResult_node_search[8].result;
 
             detailResult_node_search[10].param = param.NodeSearchServerVendorCode;
             detailResult_node_search[11].param = param.NodeSearchServerModelCode;
@@ -240,20 +233,11 @@ namespace Conf_TestTool_ToMaster
 
             // Indexes 13 to 15 are the target unit's IP size, IP address and port. Each is
             // compared with its preset "04", "FFFFFFFF" and "FFFF".
-            if (detailResult_node_search[13].param.CompareTo(param.NodeSearchTargetIpSize) == 0)
-            {
-                detailResult_node_search[13].result = eTestResult.PASS;
-            }
+            detailResult_node_search[13].result = (detailResult_node_search[13].param.CompareTo(param.NodeSearchTargetIpSize) == 0) ? eTestResult.PASS : eTestResult.FAIL;
 
-            if (detailResult_node_search[14].param.CompareTo(param.NodeSearchTargetIp) == 0)
-            {
-                detailResult_node_search[14].result = eTestResult.PASS;
-            }
+            detailResult_node_search[14].result = (detailResult_node_search[14].param.CompareTo(param.NodeSearchTargetIp) == 0) ? eTestResult.PASS : eTestResult.FAIL;
 
-            if (detailResult_node_search[15].param.CompareTo(param.NodeSearchTargetPort) == 0)
-            {
-                detailResult_node_search[15].result = eTestResult.PASS;
-            }
+            detailResult_node_search[15].result = (detailResult_node_search[15].param.CompareTo(param.NodeSearchTargetPort) == 0) ? eTestResult.PASS : eTestResult.FAIL;
 
             // Status and port are copied across without any judgement; the operator decides their
             // verdicts.
@@ -262,10 +246,7 @@ namespace Conf_TestTool_ToMaster
 
             // Row 18 expects the protocol setting "01"; it is passed only on an exact string
             // match.
-            if (detailResult_node_search[18].param.CompareTo(param.NodeSearchServerProtocol) == 0)
-            {
-                detailResult_node_search[18].result = eTestResult.PASS;
-            }
+            detailResult_node_search[18].result = (detailResult_node_search[18].param.CompareTo(param.NodeSearchServerProtocol) == 0) ? eTestResult.PASS : eTestResult.FAIL;
 
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Net.Sockets;
 using System.Data;
@@ -98,6 +99,11 @@ namespace Conf_TestTool_ToMaster
             ushort ret;         //関数戻り値
 
             setCommand = eSetCommand.nodeSearch;
+            // ステータスイベントハンドラ登録（実行ごとに登録し、終了時に解除する）
+            cSend.StatusChanged -= this.Update;
+            cReceve.StatusChanged -= this.Update;
+            cSend.StatusChanged += this.Update;
+            cReceve.StatusChanged += this.Update;
 
             //変数の初期化
             ret = 0;
@@ -629,9 +635,9 @@ namespace Conf_TestTool_ToMaster
                             switch (command)
                             {
                                 case eSetCommand.nodeSearch:
-                                    // The whole datagram is stored with its header, so readers of
-                                    // RcvData must skip the header themselves.
-                                    cParam.cNodeSearchParam.RcvData.Add(cmsg.Data);
+                                    // The received datagram (its length only) is stored with its
+                                    // header, so readers of RcvData must skip the header themselves.
+                                    cParam.cNodeSearchParam.RcvData.Add(cmsg.Data.Take(cmsg.len).ToArray());
                                     break;
                                 case eSetCommand.ipAddrSet:
                                     // index now points just past the end code, where the reply's
@@ -712,6 +718,11 @@ namespace Conf_TestTool_ToMaster
 
             //設定コマンド決定
             setCommand = eSetCommand.ipAddrSet;
+            // ステータスイベントハンドラ登録（実行ごとに登録し、終了時に解除する）
+            cSend.StatusChanged -= this.Update;
+            cReceve.StatusChanged -= this.Update;
+            cSend.StatusChanged += this.Update;
+            cReceve.StatusChanged += this.Update;
 
             //戻り値格納用
             ushort ret = 0;
@@ -829,7 +840,11 @@ namespace Conf_TestTool_ToMaster
                 }
 
                 // IPアドレス設定要求作成
-                MakeMsgIPAddrSet(ref SndMsg, ref index);
+                ret = MakeMsgIPAddrSet(ref SndMsg, ref index);
+                if (ret != (ushort)EventName.E_Result.NML)
+                {
+                    return ret;
+                }
 
                 // 要求データ長の格納
                 byte[] size;

@@ -24,10 +24,7 @@ namespace Conf_TestTool_ToMaster
             result = eTestResult.NONE;
             //変数の初期値を表示することで宣言を行っていない警告が発生する。
             flg_param = true;
-            // flg_result is never set here and keeps the bool default of false; each test
-            // constructor sets both flags itself, so a new row must do the same or its result
-            // field stays hidden.
-            flg_param = true;
+            flg_result = true;
 
             Item = "";
             SubItem = "";

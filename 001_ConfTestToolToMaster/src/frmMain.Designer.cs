@@ -71,6 +71,9 @@ namespace Conf_TestTool_ToMaster
             this.chkSave = new System.Windows.Forms.CheckBox();
             this.btnExit = new System.Windows.Forms.Button();
             this.tmrUpdate = new System.Windows.Forms.Timer(this.components);
+            this.grpNodeConnect = new System.Windows.Forms.GroupBox();
+            this.btnNodeSearch = new System.Windows.Forms.Button();
+            this.btnIpAddrSet = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // grpParam
@@ -382,6 +385,26 @@ namespace Conf_TestTool_ToMaster
             // 
             this.tmrUpdate.Interval = 200;
             this.tmrUpdate.Tick += new System.EventHandler(this.tmrUpdate_Tick);
+            // 
+            // grpNodeConnect
+            // 
+            this.grpNodeConnect.Location = new System.Drawing.Point(640, 745);
+            this.grpNodeConnect.Size = new System.Drawing.Size(400, 50);
+            this.grpNodeConnect.Name = "grpNodeConnect";
+            // 
+            // btnNodeSearch
+            // 
+            this.btnNodeSearch.Location = new System.Drawing.Point(10, 15);
+            this.btnNodeSearch.Size = new System.Drawing.Size(185, 28);
+            this.btnNodeSearch.Name = "btnNodeSearch";
+            this.btnNodeSearch.Click += new System.EventHandler(this.btnNodeSearch_Click);
+            // 
+            // btnIpAddrSet
+            // 
+            this.btnIpAddrSet.Location = new System.Drawing.Point(205, 15);
+            this.btnIpAddrSet.Size = new System.Drawing.Size(185, 28);
+            this.btnIpAddrSet.Name = "btnIpAddrSet";
+            this.btnIpAddrSet.Click += new System.EventHandler(this.btnIpAddrSet_Click);
             this.grpParam.Controls.Add(this.lblMasterIp);
             this.grpParam.Controls.Add(this.lblProtVer);
             this.grpParam.Controls.Add(this.lblGroupNo);
@@ -420,6 +443,8 @@ namespace Conf_TestTool_ToMaster
             this.grpStatus.Controls.Add(this.ledDataLink);
             this.grpStatus.Controls.Add(this.lblDataLink);
             this.grpStatus.Controls.Add(this.lblStopFactor);
+            this.grpNodeConnect.Controls.Add(this.btnNodeSearch);
+            this.grpNodeConnect.Controls.Add(this.btnIpAddrSet);
             // 
             // frmMain
             // 
@@ -432,6 +457,7 @@ namespace Conf_TestTool_ToMaster
             this.Controls.Add(this.btnTestList);
             this.Controls.Add(this.chkSave);
             this.Controls.Add(this.btnExit);
+            this.Controls.Add(this.grpNodeConnect);
             this.ClientSize = new System.Drawing.Size(1280, 840);
             this.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -492,5 +518,8 @@ namespace Conf_TestTool_ToMaster
         private System.Windows.Forms.CheckBox chkSave;
         private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Timer tmrUpdate;
+        private System.Windows.Forms.GroupBox grpNodeConnect;
+        private System.Windows.Forms.Button btnNodeSearch;
+        private System.Windows.Forms.Button btnIpAddrSet;
     }
 }

@@ -1,5 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using Conf_TestTool_ToMaster.Properties;
 
@@ -104,6 +108,9 @@ namespace Conf_TestTool_ToMaster
             this.lblArbitrate.Text = cParam.NameMasterArbitrate;
             this.lblDataLink.Text = cParam.NameMyDataLinkState;
             this.btnShowMessage.Text = cParam.NameViewSubMonitor;
+            this.grpNodeConnect.Text = cParam.NameNodeConnect;
+            this.btnNodeSearch.Text = cParam.NameNodeSearch;
+            this.btnIpAddrSet.Text = cParam.NameIpAddrSet;
             this.btnTestList.Text = cParam.NameTestList;
             this.chkSave.Text = cParam.NameCheckSave;
             this.btnExit.Text = cParam.NameBtnExit;
@@ -345,6 +352,74 @@ namespace Conf_TestTool_ToMaster
                 fSubMoni.SetShowPlace(this.Left, this.Top, this.Width, this.Height);
                 fSubMoni.Show(this);
             }
+        }
+
+        /// <summary>
+        /// 時間のかかる処理を別スレッドで実行し、終了まで画面処理を続ける
+        /// </summary>
+        internal static void RunOffUi(ThreadStart work)
+        {
+            Thread thrd = new Thread(work);
+            thrd.IsBackground = true;
+            thrd.Start();
+            while (thrd.IsAlive)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// ツールのNIC情報（IPv4）を取得し、マスタIPアドレスのNICを返す（なければnull）
+        /// </summary>
+        private NicInfo GetToolNic()
+        {
+            if (!SetParam())
+            {
+                return null;
+            }
+            cParam.toolNicInfo.Clear();
+            foreach (NetworkInterface nic in NetworkInterface.GetAllNetworkInterfaces())
+            {
+                foreach (UnicastIPAddressInformation addr in nic.GetIPProperties().UnicastAddresses)
+                {
+                    if (addr.Address.AddressFamily == AddressFamily.InterNetwork)
+                    {
+                        NicInfo info = new NicInfo();
+                        info.IpAddr = addr.Address.ToString();
+                        info.MacAddr = string.Concat(nic.GetPhysicalAddress().GetAddressBytes().Select(b => b.ToString("X2"))).PadRight(12, '0');
+                        cParam.toolNicInfo.Add(info);
+                    }
+                }
+            }
+            return cParam.toolNicInfo.Find(n => n.IpAddr == cParam.cMasterParam.getIpAddMasterString());
+        }
+
+        private void btnNodeSearch_Click(object sender, EventArgs e)
+        {
+            NicInfo nic = GetToolNic();
+            if (nic != null)
+            {
+                clsNodeConnect cNode = new clsNodeConnect(cParam, nic, new Queue<clsDataMng>());
+                RunOffUi(cNode.NodeSearchControl);
+            }
+            if ((nic == null) || (cParam.cNodeSearchParam.RcvData.Count == 0))
+            {
+                ShowMessage(cParam.cTextTable.appConfig_MessageNodeSearchErr);
+                return;
+            }
+            new frmNodeSearch(cParam).ShowDialog(this);
+        }
+
+        private void btnIpAddrSet_Click(object sender, EventArgs e)
+        {
+            NicInfo nic = GetToolNic();
+            if (nic == null)
+            {
+                ShowMessage(cParam.cTextTable.appConfig_MessageIpSetErr);
+                return;
+            }
+            new frmIpAddrSet(cParam, nic).ShowDialog(this);
         }
 
         private void btnTestList_Click(object sender, EventArgs e)
