@@ -30,6 +30,7 @@ namespace Conf_TestTool_ToMaster.Tests
             string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "conftest_" + Guid.NewGuid().ToString("N"));
             System.IO.Directory.CreateDirectory(dir);
             Environment.CurrentDirectory = dir;
+            Conf_TestTool_ToMaster.Properties.Settings.Default.Reset();
             return dir;
         }
 
@@ -53,9 +54,30 @@ namespace Conf_TestTool_ToMaster.Tests
             return new SlaveStandIn.StandIn(s.IpAddMaster1 + "." + s.IpAddMaster2 + "." + s.IpAddMaster3 + "." + s.IpAddMaster4, s.PortNo, slaves);
         }
 
+        /// <summary>
+        /// On Windows the settings and the per-user configuration that the export copies are one file;
+        /// Mono keeps them apart, so the test links the second to the first.
+        /// </summary>
+        public static void LinkUserConfig()
+        {
+            Conf_TestTool_ToMaster.Properties.Settings.Default.Save();
+            string saved = System.Linq.Enumerable.First(System.Linq.Enumerable.OrderByDescending(
+                System.IO.Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", System.IO.SearchOption.AllDirectories),
+                f => System.IO.File.GetLastWriteTime(f)));
+            string read = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
+            if (read == saved) return;
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(read));
+            System.Diagnostics.Process.Start("ln", "-sf \"" + saved + "\" \"" + read + "\"").WaitForExit();
+        }
+
         public static T Get<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, Any).GetValue(owner);
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, Any | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(name);
         }
 
         public static void Click(object owner, string name)
@@ -67,17 +89,33 @@ namespace Conf_TestTool_ToMaster.Tests
         /// <summary>Runs open; hands the first form of type T that it shows to act (which closes it).</summary>
         public static void WithDialog<T>(Action open, Action<T> act) where T : Form
         {
+            OnForm(open, f => f is T, f => act((T)f), typeof(T).Name);
+        }
+
+        /// <summary>Runs open; answers the file dialog it shows with path.</summary>
+        public static void ChooseFile(Action open, string path)
+        {
+            OnForm(open, f => f.GetType().Name == "DialogForm", f =>
+            {
+                object dialog = Get<object>(f, "owner");
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Click(dialog, "openSaveButton");
+            }, "file dialog");
+        }
+
+        static void OnForm(Action open, Func<Form, bool> match, Action<Form> act, string what)
+        {
             bool done = false;
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f is T && f.Visible && !done)
+                    if (match(f) && f.Visible && !done)
                     {
                         done = true;
                         timer.Stop();
-                        act((T)f);
+                        act(f);
                         return;
                     }
                 }
@@ -85,7 +123,7 @@ namespace Conf_TestTool_ToMaster.Tests
             timer.Start();
             open();
             timer.Stop();
-            if (!done) throw new Exception(typeof(T).Name + " was not shown");
+            if (!done) throw new Exception(what + " was not shown");
         }
 
         /// <summary>Every message that the last Answer call answered, in order.</summary>

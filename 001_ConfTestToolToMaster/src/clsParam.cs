@@ -1495,7 +1495,7 @@ namespace Conf_TestTool_ToMaster
         public bool setRX( ushort setData, ushort occupation, ushort row  )
         {
             bool ret = false;
-            if ( ( occupation <= RXY_RANK ) && ( row <= RXY_LENGTH ) ) {
+            if ( ( occupation < RXY_RANK ) && ( row < RXY_LENGTH ) ) {
                 ret = true;
                 RX[ occupation ][ row ] = setData;
                 }
@@ -1508,7 +1508,7 @@ namespace Conf_TestTool_ToMaster
         public bool setRX( ushort[] setData, ushort occupation )
         {
             bool ret = false;
-            if ( occupation <= RXY_RANK ) {
+            if ( occupation < RXY_RANK ) {
                 ret = true;
                 RX[ occupation ] = setData;
                 }
@@ -1564,7 +1564,7 @@ namespace Conf_TestTool_ToMaster
         public bool setRY( ushort occupation, ushort[] setData  )
         {
             bool ret = false;
-            if ( occupation <= RXY_RANK )
+            if ( occupation < RXY_RANK )
                 {
                     ret = true;
                     RY[ occupation ] = setData;
@@ -1579,7 +1579,7 @@ namespace Conf_TestTool_ToMaster
         public bool setRY( ushort setData, ushort occupation, ushort row  )
         {
             bool ret = false;
-            if ( ( occupation <= RXY_RANK ) && ( row <= RXY_LENGTH ) ) {
+            if ( ( occupation < RXY_RANK ) && ( row < RXY_LENGTH ) ) {
                 ret = true;
                 RY[ occupation ][ row ] = setData;
                 }
@@ -1636,7 +1636,7 @@ namespace Conf_TestTool_ToMaster
         public bool setRWr( ushort setData, ushort occupation, ushort row  )
         {
             bool ret = false;
-            if ( ( occupation <= RW_RANK ) && ( row <= RW_LENGTH ) ) {
+            if ( ( occupation < RW_RANK ) && ( row < RW_LENGTH ) ) {
                 ret = true;
                 RWr[ occupation ][ row ] = setData;
                 }
@@ -1649,7 +1649,7 @@ namespace Conf_TestTool_ToMaster
         public bool setRWr( ushort[] setData, ushort occupation )
         {
             bool ret = false;
-            if ( occupation <= RW_RANK ) {
+            if ( occupation < RW_RANK ) {
                 ret = true;
                 RWr[ occupation ] = setData;
                 }
@@ -1697,7 +1697,7 @@ namespace Conf_TestTool_ToMaster
         public bool setRWw( ushort occupation, ushort[] setData  )
         {
             bool ret = false;
-            if ( occupation <= RW_RANK )
+            if ( occupation < RW_RANK )
                 {
                     ret = true;
                     RWw[ occupation ] = setData;
@@ -1711,7 +1711,7 @@ namespace Conf_TestTool_ToMaster
         public bool setRWw( ushort setData, ushort occupation, ushort row  )
         {
             bool ret = false;
-            if ( ( occupation <= RW_RANK ) && ( row <= RW_LENGTH ) ) {
+            if ( ( occupation < RW_RANK ) && ( row < RW_LENGTH ) ) {
                 ret = true;
                 RWw[ occupation ][ row ] = setData;
                 }

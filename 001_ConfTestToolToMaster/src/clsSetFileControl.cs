@@ -167,18 +167,23 @@ namespace Conf_TestTool_ToMaster
                 //ファイルが無ければ何もしない
                 if (System.IO.File.Exists(strPath) == true)
                 {
-                    // The stream is closed before the file is deleted; if setUserSetting throws,
-                    // the stream stays open and the file is not deleted, so the same backup is
-                    // read again on the next start.
+                    // The stream is closed and the file deleted even if setUserSetting throws,
+                    // so a bad backup is tried once only.
                     System.IO.FileStream fsConf = new System.IO.FileStream(strPath, System.IO.FileMode.Open);
-                    XmlDocument xDoc = new XmlDocument();
-                    xDoc.XmlResolver = null;
-                    xDoc.Load((System.IO.Stream)fsConf);
-                    this.setUserSetting(xDoc);
-                    fsConf.Close();
-                    System.IO.FileInfo fi = new System.IO.FileInfo(strPath);
-                    // Deleting after restoring means a backup is applied once only.
-                    fi.Delete();
+                    try
+                    {
+                        XmlDocument xDoc = new XmlDocument();
+                        xDoc.XmlResolver = null;
+                        xDoc.Load((System.IO.Stream)fsConf);
+                        this.setUserSetting(xDoc);
+                    }
+                    finally
+                    {
+                        fsConf.Close();
+                        System.IO.FileInfo fi = new System.IO.FileInfo(strPath);
+                        // Deleting after restoring means a backup is applied once only.
+                        fi.Delete();
+                    }
                 }
             }
             catch (Exception)

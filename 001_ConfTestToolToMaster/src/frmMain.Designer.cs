@@ -71,6 +71,38 @@ namespace Conf_TestTool_ToMaster
             this.chkSave = new System.Windows.Forms.CheckBox();
             this.btnExit = new System.Windows.Forms.Button();
             this.tmrUpdate = new System.Windows.Forms.Timer(this.components);
+            this.grpIoData = new System.Windows.Forms.GroupBox();
+            this.lblAreaCheck = new System.Windows.Forms.Label();
+            this.rdoAllNo = new System.Windows.Forms.RadioButton();
+            this.rdoActiveNo = new System.Windows.Forms.RadioButton();
+            this.cmbStation = new System.Windows.Forms.ComboBox();
+            this.lblOutputData = new System.Windows.Forms.Label();
+            this.lblInputData = new System.Windows.Forms.Label();
+            this.dgvOutput = new System.Windows.Forms.DataGridView();
+            this.colOutName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colOutBinary = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colOutHex = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvInput = new System.Windows.Forms.DataGridView();
+            this.colInName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colInBinary = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colInHex = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.btnGridUpdate = new System.Windows.Forms.Button();
+            this.btnGridCancel = new System.Windows.Forms.Button();
+            this.btnGridClear = new System.Windows.Forms.Button();
+            this.grpNotice = new System.Windows.Forms.GroupBox();
+            this.dgvNotice = new System.Windows.Forms.DataGridView();
+            this.colNoticeItem = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colNoticeValue = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.grpSlaveState = new System.Windows.Forms.GroupBox();
+            this.lblDataCount = new System.Windows.Forms.Label();
+            this.lblScanTime = new System.Windows.Forms.Label();
+            this.lblParallelOffCount = new System.Windows.Forms.Label();
+            this.btnMeasurementClear = new System.Windows.Forms.Button();
+            this.btnParallelOffClear = new System.Windows.Forms.Button();
+            this.grpSetData = new System.Windows.Forms.GroupBox();
+            this.btnImport = new System.Windows.Forms.Button();
+            this.btnExport = new System.Windows.Forms.Button();
+            this.btnParamClear = new System.Windows.Forms.Button();
             this.grpNodeConnect = new System.Windows.Forms.GroupBox();
             this.btnNodeSearch = new System.Windows.Forms.Button();
             this.btnIpAddrSet = new System.Windows.Forms.Button();
@@ -386,23 +418,244 @@ namespace Conf_TestTool_ToMaster
             this.tmrUpdate.Interval = 200;
             this.tmrUpdate.Tick += new System.EventHandler(this.tmrUpdate_Tick);
             // 
+            // grpIoData
+            // 
+            this.grpIoData.Location = new System.Drawing.Point(640, 10);
+            this.grpIoData.Size = new System.Drawing.Size(630, 330);
+            this.grpIoData.Name = "grpIoData";
+            // 
+            // lblAreaCheck
+            // 
+            this.lblAreaCheck.Location = new System.Drawing.Point(10, 23);
+            this.lblAreaCheck.Size = new System.Drawing.Size(120, 20);
+            this.lblAreaCheck.Name = "lblAreaCheck";
+            // 
+            // rdoAllNo
+            // 
+            this.rdoAllNo.Location = new System.Drawing.Point(135, 20);
+            this.rdoAllNo.Size = new System.Drawing.Size(110, 24);
+            this.rdoAllNo.Name = "rdoAllNo";
+            this.rdoAllNo.Checked = true;
+            this.rdoAllNo.CheckedChanged += new System.EventHandler(this.rdoAllNo_CheckedChanged);
+            // 
+            // rdoActiveNo
+            // 
+            this.rdoActiveNo.Location = new System.Drawing.Point(250, 20);
+            this.rdoActiveNo.Size = new System.Drawing.Size(130, 24);
+            this.rdoActiveNo.Name = "rdoActiveNo";
+            // 
+            // cmbStation
+            // 
+            this.cmbStation.Location = new System.Drawing.Point(390, 20);
+            this.cmbStation.Size = new System.Drawing.Size(80, 23);
+            this.cmbStation.Name = "cmbStation";
+            this.cmbStation.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbStation.SelectedIndexChanged += new System.EventHandler(this.cmbStation_SelectedIndexChanged);
+            // 
+            // lblOutputData
+            // 
+            this.lblOutputData.Location = new System.Drawing.Point(10, 50);
+            this.lblOutputData.Size = new System.Drawing.Size(300, 18);
+            this.lblOutputData.Name = "lblOutputData";
+            // 
+            // lblInputData
+            // 
+            this.lblInputData.Location = new System.Drawing.Point(320, 50);
+            this.lblInputData.Size = new System.Drawing.Size(300, 18);
+            this.lblInputData.Name = "lblInputData";
+            // 
+            // dgvOutput
+            // 
+            this.dgvOutput.Location = new System.Drawing.Point(10, 70);
+            this.dgvOutput.Size = new System.Drawing.Size(300, 215);
+            this.dgvOutput.Name = "dgvOutput";
+            this.dgvOutput.AllowUserToAddRows = false;
+            this.dgvOutput.AllowUserToDeleteRows = false;
+            this.dgvOutput.AllowUserToResizeRows = false;
+            this.dgvOutput.RowHeadersVisible = false;
+            // 
+            // colOutName
+            // 
+            this.colOutName.Name = "colOutName";
+            this.colOutName.Width = 60;
+            this.colOutName.ReadOnly = true;
+            this.colOutName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // colOutBinary
+            // 
+            this.colOutBinary.Name = "colOutBinary";
+            this.colOutBinary.Width = 150;
+            this.colOutBinary.ReadOnly = true;
+            this.colOutBinary.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // colOutHex
+            // 
+            this.colOutHex.Name = "colOutHex";
+            this.colOutHex.Width = 60;
+            this.colOutHex.MaxInputLength = 4;
+            this.colOutHex.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // dgvInput
+            // 
+            this.dgvInput.Location = new System.Drawing.Point(320, 70);
+            this.dgvInput.Size = new System.Drawing.Size(300, 215);
+            this.dgvInput.Name = "dgvInput";
+            this.dgvInput.AllowUserToAddRows = false;
+            this.dgvInput.AllowUserToDeleteRows = false;
+            this.dgvInput.AllowUserToResizeRows = false;
+            this.dgvInput.RowHeadersVisible = false;
+            this.dgvInput.ReadOnly = true;
+            // 
+            // colInName
+            // 
+            this.colInName.Name = "colInName";
+            this.colInName.Width = 60;
+            this.colInName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // colInBinary
+            // 
+            this.colInBinary.Name = "colInBinary";
+            this.colInBinary.Width = 150;
+            this.colInBinary.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // colInHex
+            // 
+            this.colInHex.Name = "colInHex";
+            this.colInHex.Width = 60;
+            this.colInHex.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // btnGridUpdate
+            // 
+            this.btnGridUpdate.Location = new System.Drawing.Point(10, 292);
+            this.btnGridUpdate.Size = new System.Drawing.Size(95, 28);
+            this.btnGridUpdate.Name = "btnGridUpdate";
+            this.btnGridUpdate.Click += new System.EventHandler(this.btnGridUpdate_Click);
+            // 
+            // btnGridCancel
+            // 
+            this.btnGridCancel.Location = new System.Drawing.Point(112, 292);
+            this.btnGridCancel.Size = new System.Drawing.Size(95, 28);
+            this.btnGridCancel.Name = "btnGridCancel";
+            this.btnGridCancel.Click += new System.EventHandler(this.btnGridCancel_Click);
+            // 
+            // btnGridClear
+            // 
+            this.btnGridClear.Location = new System.Drawing.Point(214, 292);
+            this.btnGridClear.Size = new System.Drawing.Size(95, 28);
+            this.btnGridClear.Name = "btnGridClear";
+            this.btnGridClear.Click += new System.EventHandler(this.btnGridClear_Click);
+            // 
+            // grpNotice
+            // 
+            this.grpNotice.Location = new System.Drawing.Point(640, 345);
+            this.grpNotice.Size = new System.Drawing.Size(630, 175);
+            this.grpNotice.Name = "grpNotice";
+            // 
+            // dgvNotice
+            // 
+            this.dgvNotice.Location = new System.Drawing.Point(10, 20);
+            this.dgvNotice.Size = new System.Drawing.Size(610, 145);
+            this.dgvNotice.Name = "dgvNotice";
+            this.dgvNotice.AllowUserToAddRows = false;
+            this.dgvNotice.AllowUserToDeleteRows = false;
+            this.dgvNotice.AllowUserToResizeRows = false;
+            this.dgvNotice.RowHeadersVisible = false;
+            this.dgvNotice.ReadOnly = true;
+            // 
+            // colNoticeItem
+            // 
+            this.colNoticeItem.Name = "colNoticeItem";
+            this.colNoticeItem.Width = 300;
+            this.colNoticeItem.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // colNoticeValue
+            // 
+            this.colNoticeValue.Name = "colNoticeValue";
+            this.colNoticeValue.Width = 280;
+            this.colNoticeValue.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // grpSlaveState
+            // 
+            this.grpSlaveState.Location = new System.Drawing.Point(640, 525);
+            this.grpSlaveState.Size = new System.Drawing.Size(630, 110);
+            this.grpSlaveState.Name = "grpSlaveState";
+            // 
+            // lblDataCount
+            // 
+            this.lblDataCount.Location = new System.Drawing.Point(10, 22);
+            this.lblDataCount.Size = new System.Drawing.Size(330, 20);
+            this.lblDataCount.Name = "lblDataCount";
+            // 
+            // lblScanTime
+            // 
+            this.lblScanTime.Location = new System.Drawing.Point(10, 47);
+            this.lblScanTime.Size = new System.Drawing.Size(330, 20);
+            this.lblScanTime.Name = "lblScanTime";
+            // 
+            // lblParallelOffCount
+            // 
+            this.lblParallelOffCount.Location = new System.Drawing.Point(10, 77);
+            this.lblParallelOffCount.Size = new System.Drawing.Size(330, 20);
+            this.lblParallelOffCount.Name = "lblParallelOffCount";
+            // 
+            // btnMeasurementClear
+            // 
+            this.btnMeasurementClear.Location = new System.Drawing.Point(350, 18);
+            this.btnMeasurementClear.Size = new System.Drawing.Size(270, 28);
+            this.btnMeasurementClear.Name = "btnMeasurementClear";
+            this.btnMeasurementClear.Click += new System.EventHandler(this.btnMeasurementClear_Click);
+            // 
+            // btnParallelOffClear
+            // 
+            this.btnParallelOffClear.Location = new System.Drawing.Point(350, 72);
+            this.btnParallelOffClear.Size = new System.Drawing.Size(270, 28);
+            this.btnParallelOffClear.Name = "btnParallelOffClear";
+            this.btnParallelOffClear.Click += new System.EventHandler(this.btnParallelOffClear_Click);
+            // 
+            // grpSetData
+            // 
+            this.grpSetData.Location = new System.Drawing.Point(640, 640);
+            this.grpSetData.Size = new System.Drawing.Size(630, 55);
+            this.grpSetData.Name = "grpSetData";
+            // 
+            // btnImport
+            // 
+            this.btnImport.Location = new System.Drawing.Point(10, 18);
+            this.btnImport.Size = new System.Drawing.Size(195, 28);
+            this.btnImport.Name = "btnImport";
+            this.btnImport.Click += new System.EventHandler(this.btnImport_Click);
+            // 
+            // btnExport
+            // 
+            this.btnExport.Location = new System.Drawing.Point(215, 18);
+            this.btnExport.Size = new System.Drawing.Size(195, 28);
+            this.btnExport.Name = "btnExport";
+            this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
+            // 
+            // btnParamClear
+            // 
+            this.btnParamClear.Location = new System.Drawing.Point(420, 18);
+            this.btnParamClear.Size = new System.Drawing.Size(200, 28);
+            this.btnParamClear.Name = "btnParamClear";
+            this.btnParamClear.Click += new System.EventHandler(this.btnParamClear_Click);
+            // 
             // grpNodeConnect
             // 
-            this.grpNodeConnect.Location = new System.Drawing.Point(640, 745);
-            this.grpNodeConnect.Size = new System.Drawing.Size(400, 50);
+            this.grpNodeConnect.Location = new System.Drawing.Point(640, 700);
+            this.grpNodeConnect.Size = new System.Drawing.Size(630, 55);
             this.grpNodeConnect.Name = "grpNodeConnect";
             // 
             // btnNodeSearch
             // 
-            this.btnNodeSearch.Location = new System.Drawing.Point(10, 15);
-            this.btnNodeSearch.Size = new System.Drawing.Size(185, 28);
+            this.btnNodeSearch.Location = new System.Drawing.Point(10, 18);
+            this.btnNodeSearch.Size = new System.Drawing.Size(195, 28);
             this.btnNodeSearch.Name = "btnNodeSearch";
             this.btnNodeSearch.Click += new System.EventHandler(this.btnNodeSearch_Click);
             // 
             // btnIpAddrSet
             // 
-            this.btnIpAddrSet.Location = new System.Drawing.Point(205, 15);
-            this.btnIpAddrSet.Size = new System.Drawing.Size(185, 28);
+            this.btnIpAddrSet.Location = new System.Drawing.Point(215, 18);
+            this.btnIpAddrSet.Size = new System.Drawing.Size(195, 28);
             this.btnIpAddrSet.Name = "btnIpAddrSet";
             this.btnIpAddrSet.Click += new System.EventHandler(this.btnIpAddrSet_Click);
             this.grpParam.Controls.Add(this.lblMasterIp);
@@ -443,6 +696,34 @@ namespace Conf_TestTool_ToMaster
             this.grpStatus.Controls.Add(this.ledDataLink);
             this.grpStatus.Controls.Add(this.lblDataLink);
             this.grpStatus.Controls.Add(this.lblStopFactor);
+            this.grpIoData.Controls.Add(this.lblAreaCheck);
+            this.grpIoData.Controls.Add(this.rdoAllNo);
+            this.grpIoData.Controls.Add(this.rdoActiveNo);
+            this.grpIoData.Controls.Add(this.cmbStation);
+            this.grpIoData.Controls.Add(this.lblOutputData);
+            this.grpIoData.Controls.Add(this.lblInputData);
+            this.grpIoData.Controls.Add(this.dgvOutput);
+            this.grpIoData.Controls.Add(this.dgvInput);
+            this.grpIoData.Controls.Add(this.btnGridUpdate);
+            this.grpIoData.Controls.Add(this.btnGridCancel);
+            this.grpIoData.Controls.Add(this.btnGridClear);
+            this.dgvOutput.Columns.Add(this.colOutName);
+            this.dgvOutput.Columns.Add(this.colOutBinary);
+            this.dgvOutput.Columns.Add(this.colOutHex);
+            this.dgvInput.Columns.Add(this.colInName);
+            this.dgvInput.Columns.Add(this.colInBinary);
+            this.dgvInput.Columns.Add(this.colInHex);
+            this.grpNotice.Controls.Add(this.dgvNotice);
+            this.dgvNotice.Columns.Add(this.colNoticeItem);
+            this.dgvNotice.Columns.Add(this.colNoticeValue);
+            this.grpSlaveState.Controls.Add(this.lblDataCount);
+            this.grpSlaveState.Controls.Add(this.lblScanTime);
+            this.grpSlaveState.Controls.Add(this.lblParallelOffCount);
+            this.grpSlaveState.Controls.Add(this.btnMeasurementClear);
+            this.grpSlaveState.Controls.Add(this.btnParallelOffClear);
+            this.grpSetData.Controls.Add(this.btnImport);
+            this.grpSetData.Controls.Add(this.btnExport);
+            this.grpSetData.Controls.Add(this.btnParamClear);
             this.grpNodeConnect.Controls.Add(this.btnNodeSearch);
             this.grpNodeConnect.Controls.Add(this.btnIpAddrSet);
             // 
@@ -457,6 +738,10 @@ namespace Conf_TestTool_ToMaster
             this.Controls.Add(this.btnTestList);
             this.Controls.Add(this.chkSave);
             this.Controls.Add(this.btnExit);
+            this.Controls.Add(this.grpIoData);
+            this.Controls.Add(this.grpNotice);
+            this.Controls.Add(this.grpSlaveState);
+            this.Controls.Add(this.grpSetData);
             this.Controls.Add(this.grpNodeConnect);
             this.ClientSize = new System.Drawing.Size(1280, 840);
             this.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -518,6 +803,38 @@ namespace Conf_TestTool_ToMaster
         private System.Windows.Forms.CheckBox chkSave;
         private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Timer tmrUpdate;
+        private System.Windows.Forms.GroupBox grpIoData;
+        private System.Windows.Forms.Label lblAreaCheck;
+        private System.Windows.Forms.RadioButton rdoAllNo;
+        private System.Windows.Forms.RadioButton rdoActiveNo;
+        private System.Windows.Forms.ComboBox cmbStation;
+        private System.Windows.Forms.Label lblOutputData;
+        private System.Windows.Forms.Label lblInputData;
+        private System.Windows.Forms.DataGridView dgvOutput;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colOutName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colOutBinary;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colOutHex;
+        private System.Windows.Forms.DataGridView dgvInput;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colInName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colInBinary;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colInHex;
+        private System.Windows.Forms.Button btnGridUpdate;
+        private System.Windows.Forms.Button btnGridCancel;
+        private System.Windows.Forms.Button btnGridClear;
+        private System.Windows.Forms.GroupBox grpNotice;
+        private System.Windows.Forms.DataGridView dgvNotice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colNoticeItem;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colNoticeValue;
+        private System.Windows.Forms.GroupBox grpSlaveState;
+        private System.Windows.Forms.Label lblDataCount;
+        private System.Windows.Forms.Label lblScanTime;
+        private System.Windows.Forms.Label lblParallelOffCount;
+        private System.Windows.Forms.Button btnMeasurementClear;
+        private System.Windows.Forms.Button btnParallelOffClear;
+        private System.Windows.Forms.GroupBox grpSetData;
+        private System.Windows.Forms.Button btnImport;
+        private System.Windows.Forms.Button btnExport;
+        private System.Windows.Forms.Button btnParamClear;
         private System.Windows.Forms.GroupBox grpNodeConnect;
         private System.Windows.Forms.Button btnNodeSearch;
         private System.Windows.Forms.Button btnIpAddrSet;

@@ -109,6 +109,42 @@ namespace Conf_TestTool_ToMaster
             this.lblDataLink.Text = cParam.NameMyDataLinkState;
             this.btnShowMessage.Text = cParam.NameViewSubMonitor;
             this.grpNodeConnect.Text = cParam.NameNodeConnect;
+            this.grpIoData.Text = cParam.NameGroup3;
+            this.lblAreaCheck.Text = cParam.NameAreaCheck;
+            this.rdoAllNo.Text = cParam.NameSelectAllNo;
+            this.rdoActiveNo.Text = cParam.NameSelectActiveNo;
+            this.lblOutputData.Text = cParam.cTextTable.appConfig_MasterStation_OutputData;
+            this.lblInputData.Text = cParam.cTextTable.appConfig_SlaveStation_InputData;
+            this.colOutName.HeaderText = this.colInName.HeaderText = cParam.NameGridColName;
+            this.colOutBinary.HeaderText = this.colInBinary.HeaderText = cParam.NameGridColBinary;
+            this.colOutHex.HeaderText = this.colInHex.HeaderText = cParam.NameGridColHex;
+            this.btnGridUpdate.Text = cParam.NameGridUpdate;
+            this.btnGridCancel.Text = cParam.NameGridCancel;
+            this.btnGridClear.Text = cParam.NameGridClear;
+            this.grpNotice.Text = cParam.NameSlaveNoticeInfo;
+            this.colNoticeItem.HeaderText = cParam.NameNoticeInfoItem;
+            this.colNoticeValue.HeaderText = cParam.NameNoticeInfoValue;
+            this.grpSlaveState.Text = cParam.NameSlaveState;
+            this.btnMeasurementClear.Text = cParam.NameMeasurementDataClear;
+            this.btnParallelOffClear.Text = cParam.NameParallelOffCountClear;
+            this.grpSetData.Text = cParam.NameSetData;
+            this.btnImport.Text = cParam.NameImport;
+            this.btnExport.Text = cParam.NameExport;
+            this.btnParamClear.Text = cParam.NameParamClear;
+            string[] notice = new string[8];
+            notice[cParam.AllocateSlaveVendorCode] = cParam.NameRcvVendorCode;
+            notice[cParam.AllocateSlaveTypeNameCode] = cParam.NameRcvTypeNameCode;
+            notice[cParam.AllocateSlaveMachineVer] = cParam.NameRcvMachineVer;
+            notice[cParam.AllocateSlaveUnitInfo] = cParam.NameRcvUnitInfo;
+            notice[cParam.AllocateSlaveErrCode] = cParam.NameRcvErrorCode;
+            notice[cParam.AllocateSlaveMngInfo] = cParam.NameRcvMngInfo;
+            notice[6] = cParam.NameSlaveProtVer;
+            notice[7] = cParam.NameRcvSlaveId;
+            dgvNotice.Rows.Clear();
+            foreach (string item in notice)
+            {
+                dgvNotice.Rows.Add(item, "");
+            }
             this.btnNodeSearch.Text = cParam.NameNodeSearch;
             this.btnIpAddrSet.Text = cParam.NameIpAddrSet;
             this.btnTestList.Text = cParam.NameTestList;
@@ -146,6 +182,131 @@ namespace Conf_TestTool_ToMaster
                     cCalc.CheckBitOnOff(start, cParam.getMaxBitNum(), (ushort)(i + 1)), "",
                     cCalc.CheckBitOnOff(debug, cParam.getMaxBitNum(), (ushort)(i + 1)));
             }
+            SetStationList();
+        }
+
+        /// <summary>
+        /// 確認範囲（全No.／通信対象No.）の局番号リスト
+        /// </summary>
+        private void SetStationList()
+        {
+            cmbStation.Items.Clear();
+            for (ushort i = 0; i < clsParam.MAX_STATION_NUM; i++)
+            {
+                ushort no = cParam.cSlaveParam.getSlaveNo(i);
+                for (ushort k = 0; rdoActiveNo.Checked && (no != 0) && (k < cParam.cSlaveParam.getOccupancyNum(i)); k++)
+                {
+                    cmbStation.Items.Add((no + k).ToString());
+                }
+                if (rdoAllNo.Checked)
+                {
+                    cmbStation.Items.Add((i + 1).ToString());
+                }
+            }
+            if (cmbStation.Items.Count > 0)
+            {
+                cmbStation.SelectedIndex = 0;
+            }
+            else
+            {
+                dgvOutput.Rows.Clear();
+            }
+        }
+
+        private void rdoAllNo_CheckedChanged(object sender, EventArgs e)
+        {
+            SetStationList();
+        }
+
+        /// <summary>
+        /// 選択中の局（0始まり）
+        /// </summary>
+        private ushort GetStation()
+        {
+            return (ushort)(Convert.ToUInt16(cmbStation.SelectedItem) - 1);
+        }
+
+        /// <summary>
+        /// 入出力データの1行（名称・2進・16進）
+        /// </summary>
+        private static object[] DataRow(string name, ushort value)
+        {
+            return new object[] { name, Convert.ToString(value, 2).PadLeft(16, '0'), value.ToString("X4") };
+        }
+
+        /// <summary>
+        /// マスタ局出力データ（RY・RWw）の表示
+        /// </summary>
+        private void ShowOutputData()
+        {
+            ushort st = GetStation();
+            dgvOutput.Rows.Clear();
+            ushort[] ry = cParam.cMasterParam.getRY(st);
+            ushort[] rww = cParam.cMasterParam.getRWw(st);
+            for (int i = 0; i < cParam.getRXYWordNum(); i++)
+            {
+                dgvOutput.Rows.Add(DataRow(cParam.RY_NAME + i, ry[i]));
+            }
+            for (int i = 0; i < cParam.getRWWordNum(); i++)
+            {
+                dgvOutput.Rows.Add(DataRow(cParam.RWW_NAME + i, rww[i]));
+            }
+        }
+
+        private void cmbStation_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowOutputData();
+        }
+
+        private void btnGridUpdate_Click(object sender, EventArgs e)
+        {
+            dgvOutput.EndEdit();
+            ushort st = GetStation();
+            ushort[] ry = new ushort[cParam.getRXYWordNum()];
+            ushort[] rww = new ushort[cParam.getRWWordNum()];
+            for (int i = 0; i < dgvOutput.Rows.Count; i++)
+            {
+                ushort value;
+                if (!ushort.TryParse(Convert.ToString(dgvOutput.Rows[i].Cells[colOutHex.Index].Value), System.Globalization.NumberStyles.HexNumber, null, out value))
+                {
+                    cErrMng.ViewErrMsg_ST(cErrMng.ECODE_MONITOR_INPUT_ERR);
+                    return;
+                }
+                if (i < ry.Length)
+                {
+                    ry[i] = value;
+                }
+                else
+                {
+                    rww[i - ry.Length] = value;
+                }
+            }
+            cParam.cMasterParam.setRY(st, ry);
+            cParam.cMasterParam.setRWw(st, rww);
+            ShowOutputData();
+        }
+
+        private void btnGridCancel_Click(object sender, EventArgs e)
+        {
+            ShowOutputData();
+        }
+
+        private void btnGridClear_Click(object sender, EventArgs e)
+        {
+            foreach (DataGridViewRow row in dgvOutput.Rows)
+            {
+                row.SetValues(DataRow((string)row.Cells[colOutName.Index].Value, 0));
+            }
+        }
+
+        private void btnMeasurementClear_Click(object sender, EventArgs e)
+        {
+            cParam.cTopSlaveState.initStandardResponseTime();
+        }
+
+        private void btnParallelOffClear_Click(object sender, EventArgs e)
+        {
+            cParam.cTopSlaveState.clearParallelOffCount();
         }
 
         /// <summary>
@@ -303,6 +464,59 @@ namespace Conf_TestTool_ToMaster
                 dgvSlave.Rows[i].Cells[colLinkState.Index].Value = state;
                 dgvSlave.Rows[i].Cells[colSlaveId.Index].Value = (no == 0) ? "" : cParam.getSlaveId((ushort)(no - 1));
             }
+            ShowInputData();
+        }
+
+        /// <summary>
+        /// スレーブ局入力データ・通知情報・スレーブ局No.1状態の表示
+        /// </summary>
+        private void ShowInputData()
+        {
+            if (cmbStation.SelectedIndex >= 0)
+            {
+                ushort st = GetStation();
+                ushort[] rx = cParam.cMasterParam.getRX(st);
+                ushort[] rwr = cParam.cMasterParam.getRWr(st);
+                int rxNum = cParam.getRXYWordNum();
+                for (int i = 0; i < rxNum + cParam.getRWWordNum(); i++)
+                {
+                    object[] row = (i < rxNum) ? DataRow(cParam.RX_NAME + i, rx[i]) : DataRow(cParam.RWR_NAME + (i - rxNum), rwr[i - rxNum]);
+                    if (i < dgvInput.Rows.Count)
+                    {
+                        dgvInput.Rows[i].SetValues(row);
+                    }
+                    else
+                    {
+                        dgvInput.Rows.Add(row);
+                    }
+                }
+            }
+
+            // 通知情報（一覧で選択したスレーブの先頭局）
+            ushort slaveNo = (dgvSlave.CurrentRow == null) ? (ushort)0 : cParam.cSlaveParam.getSlaveNo((ushort)dgvSlave.CurrentRow.Index);
+            if (slaveNo != 0)
+            {
+                ushort ix = (ushort)(slaveNo - 1);
+                dgvNotice.Rows[cParam.AllocateSlaveVendorCode].Cells[cParam.AllocateValue].Value = cParam.getSlaveVendorCode(ix);
+                dgvNotice.Rows[cParam.AllocateSlaveTypeNameCode].Cells[cParam.AllocateValue].Value = cParam.getSlaveTypeNameCode(ix);
+                dgvNotice.Rows[cParam.AllocateSlaveMachineVer].Cells[cParam.AllocateValue].Value = cParam.getSlaveMachineVer(ix);
+                dgvNotice.Rows[cParam.AllocateSlaveUnitInfo].Cells[cParam.AllocateValue].Value = cParam.getSlaveUnitInfo(ix);
+                dgvNotice.Rows[cParam.AllocateSlaveErrCode].Cells[cParam.AllocateValue].Value = cParam.getSlaveErrCode(ix);
+                dgvNotice.Rows[cParam.AllocateSlaveMngInfo].Cells[cParam.AllocateValue].Value = cParam.getSlaveMngInfo(ix);
+                dgvNotice.Rows[6].Cells[cParam.AllocateValue].Value = cParam.getSlaveProtVer(ix).ToString();
+                dgvNotice.Rows[7].Cells[cParam.AllocateValue].Value = cParam.getSlaveId(ix);
+            }
+
+            // スレーブ局No.1の応答時間（試験項目1.5(1)が参照する）
+            double ave = 0, max = 0, min = 0;
+            cParam.cTopSlaveState.getStarndardResponseTime(ref ave, ref max, ref min);
+            cParam.setStandardResTimeAve(ave.ToString("F3"));
+            cParam.setStandardResTimeMax(max.ToString("F3"));
+            cParam.setStandardResTimeMin(min.ToString("F3"));
+            lblDataCount.Text = cParam.NameMeasurementDataCount + " : " + cParam.cTopSlaveState.getDataCount();
+            lblScanTime.Text = cParam.NameScanTime + "  " + cParam.NameScanAve + " " + cParam.getStandardResTimeAve() + " / "
+                + cParam.NameScanMax + " " + cParam.getStandardResTimeMax() + " / " + cParam.NameScanMin + " " + cParam.getStandardResTimeMin();
+            lblParallelOffCount.Text = cParam.NameStateParallelOffCount + " : " + cParam.cTopSlaveState.getParallelOffCount();
         }
 
         /// <summary>
@@ -428,25 +642,77 @@ namespace Conf_TestTool_ToMaster
 
         private void btnExit_Click(object sender, EventArgs e)
         {
-            if (!IsCyclicRunning() && chkSave.Checked && SetParam())
+            if (!IsCyclicRunning() && chkSave.Checked)
             {
-                try
-                {
-                    cConfig.SaveConfigFile();
-                    byte[] ip = cParam.cMasterParam.getIpAddMasterByte();
-                    Settings.Default.IpAddMaster1 = ip[0];
-                    Settings.Default.IpAddMaster2 = ip[1];
-                    Settings.Default.IpAddMaster3 = ip[2];
-                    Settings.Default.IpAddMaster4 = ip[3];
-                    Settings.Default.MyUnitInfo = cParam.cMasterParam.getMyUnitInfo();
-                    Settings.Default.Save();
-                }
-                catch (Exception)
-                {
-                    cErrMng.ViewErrMsg_ST(cErrMng.ECODE_END_SETTING_SAVE);
-                }
+                SaveSetting();
             }
             this.Close();
+        }
+
+        /// <summary>
+        /// 画面の設定を設定ファイルに保存する（マスタIPアドレス含む）
+        /// </summary>
+        private bool SaveSetting()
+        {
+            if (!SetParam())
+            {
+                return false;
+            }
+            try
+            {
+                cConfig.SaveConfigFile();
+                byte[] ip = cParam.cMasterParam.getIpAddMasterByte();
+                Settings.Default.IpAddMaster1 = ip[0];
+                Settings.Default.IpAddMaster2 = ip[1];
+                Settings.Default.IpAddMaster3 = ip[2];
+                Settings.Default.IpAddMaster4 = ip[3];
+                Settings.Default.MyUnitInfo = cParam.cMasterParam.getMyUnitInfo();
+                Settings.Default.Save();
+            }
+            catch (Exception)
+            {
+                cErrMng.ViewErrMsg_ST(cErrMng.ECODE_END_SETTING_SAVE);
+                return false;
+            }
+            return true;
+        }
+
+        private void btnImport_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (new clsSetFileControl(cParam.cTextTable).ViewImportDialog())
+                {
+                    ReadSetting();
+                    ShowMessage(cParam.cTextTable.frmMain_FileInportComplete);
+                }
+            }
+            catch (Exception)
+            {
+                cErrMng.ViewErrMsg_ST(cErrMng.ECODE_SET_FILE_FILEREAD);
+            }
+        }
+
+        private void btnExport_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (SaveSetting() && new clsSetFileControl(cParam.cTextTable).ViewExportDialog())
+                {
+                    ShowMessage(cParam.cTextTable.frmMain_FileExportComplete);
+                }
+            }
+            catch (Exception)
+            {
+                cErrMng.ViewErrMsg_ST(cErrMng.ECODE_SET_FILE_OUTPUT_IMPROPER);
+            }
+        }
+
+        private void btnParamClear_Click(object sender, EventArgs e)
+        {
+            // 設定を既定値に戻して読み直す
+            Settings.Default.Reset();
+            ReadSetting();
         }
 
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)

@@ -26,7 +26,14 @@ namespace Conf_TestTool_ToMaster
             cParam.TestToolVer = cParam.cTextTable.MENU_T_Ver;
 
             // 起動時の設定ファイル処理
-            new clsSetFileControl(cParam.cTextTable).checkLeadBkUserSetting();
+            try
+            {
+                new clsSetFileControl(cParam.cTextTable).checkLeadBkUserSetting();
+            }
+            catch (Exception)
+            {
+                // 読めないバックアップは削除済み。現在の設定のまま起動する
+            }
             new clsInitAppConfig().setInitConfigParam();
 
             InitializeComponent();
