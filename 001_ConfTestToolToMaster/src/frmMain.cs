@@ -22,6 +22,7 @@ namespace Conf_TestTool_ToMaster
         private frmSubMonitor fSubMoni;
         private Queue<clsDataMng> msgq = new Queue<clsDataMng>();
         private clsCyclicControl cCyclic;
+        private frmTestList fTestList;
 
         /// <summary>
         /// デバッグモード（メニュー画面で設定）
@@ -638,6 +639,12 @@ namespace Conf_TestTool_ToMaster
 
         private void btnTestList_Click(object sender, EventArgs e)
         {
+            if ((fTestList == null) || fTestList.IsDisposed)
+            {
+                fTestList = new frmTestList(cParam);
+            }
+            fTestList.Show(this);
+            fTestList.Activate();
         }
 
         private void btnExit_Click(object sender, EventArgs e)
