@@ -54,6 +54,7 @@ namespace Conf_TestTool_ToMaster
             this.btnStep1.Size = new System.Drawing.Size(300, 32);
             this.btnStep1.TabIndex = 0;
             this.btnStep1.UseVisualStyleBackColor = true;
+            this.btnStep1.Click += new System.EventHandler(this.btnStep1_Click);
             // 
             // btnStep2
             // 

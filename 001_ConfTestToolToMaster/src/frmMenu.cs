@@ -78,6 +78,13 @@ namespace Conf_TestTool_ToMaster
             return fMsg.selectButton == frmMessage.eSelectButton.Left;
         }
 
+        private void btnStep1_Click(object sender, EventArgs e)
+        {
+            frmRequest fRequest = new frmRequest(cParam);
+            fRequest.ShowDialog(this);
+            fRequest.Dispose();
+        }
+
         private void btnStep2_Click(object sender, EventArgs e)
         {
             frmMain fMain = new frmMain(cParam);
