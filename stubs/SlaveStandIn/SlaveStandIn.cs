@@ -4,7 +4,7 @@
 // Loopback only: it binds 127.x addresses (and 255.255.255.255 to receive the node search broadcast)
 // and answers only loopback senders.
 //
-//   mono SlaveStandIn.exe [--master IP] [--port N] --slave IP,OCC[,VENDOR,MODEL,VERSION] ...
+//   mono SlaveStandIn.exe --master IP [--port N] --slave IP,OCC[,VENDOR,MODEL,VERSION] ...
 //   stdin: "stop IP" (no answer), "cfe0 IP" (answer with end code 0xCFE0), "start IP" (normal), "quit"
 using System;
 using System.Collections.Generic;
@@ -200,7 +200,7 @@ namespace SlaveStandIn
     {
         static int Main(string[] args)
         {
-            string master = "127.0.0.1";
+            string master = null;
             int port = 61450;
             var slaves = new List<Slave>();
             for (int i = 0; i + 1 < args.Length; i += 2)
@@ -220,9 +220,9 @@ namespace SlaveStandIn
                     slaves.Add(s);
                 }
             }
-            if (slaves.Count == 0)
+            if ((master == null) || (slaves.Count == 0))
             {
-                Console.Error.WriteLine("usage: SlaveStandIn [--master IP] [--port N] --slave IP,OCC[,VENDOR,MODEL,VERSION] ...");
+                Console.Error.WriteLine("usage: SlaveStandIn --master IP [--port N] --slave IP,OCC[,VENDOR,MODEL,VERSION] ...");
                 return 2;
             }
             using (var standIn = new StandIn(master, port, slaves))
