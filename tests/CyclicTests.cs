@@ -8,21 +8,13 @@ namespace Conf_TestTool_ToMaster.Tests
 {
     public class CyclicTests
     {
-        static void SetRow(DataGridView grid, int row, string ip, int occ)
-        {
-            string[] o = ip.Split('.');
-            for (int j = 0; j < 4; j++) grid.Rows[row].Cells[2 + j].Value = o[j];
-            grid.Rows[row].Cells[6].Value = occ.ToString();
-            grid.Rows[row].Cells[7].Value = true;
-        }
-
         static frmMain OpenMain(clsParam p)
         {
             var f = new frmMain(p);
             f.Show();
             var grid = Ui.Get<DataGridView>(f, "dgvSlave");
-            SetRow(grid, 0, "127.0.0.2", 1);
-            SetRow(grid, 1, "127.0.0.3", 2);
+            Ui.SetRow(grid, 0, "127.0.0.2", 1);
+            Ui.SetRow(grid, 1, "127.0.0.3", 2);
             return f;
         }
 

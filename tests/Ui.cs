@@ -70,6 +70,15 @@ namespace Conf_TestTool_ToMaster.Tests
             System.Diagnostics.Process.Start("ln", "-sf \"" + saved + "\" \"" + read + "\"").WaitForExit();
         }
 
+        /// <summary>Fills one row of the Cyclic operation window's slave grid and ticks its Cyclic Start.</summary>
+        public static void SetRow(DataGridView grid, int row, string ip, int occ)
+        {
+            string[] o = ip.Split('.');
+            for (int j = 0; j < 4; j++) grid.Rows[row].Cells[2 + j].Value = o[j];
+            grid.Rows[row].Cells[6].Value = occ.ToString();
+            grid.Rows[row].Cells[7].Value = true;
+        }
+
         public static T Get<T>(object owner, string name)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)

@@ -24,10 +24,7 @@ namespace Conf_TestTool_ToMaster.Tests
                     var f = new frmMain(p);
                     f.Show();
                     var grid = Ui.Get<DataGridView>(f, "dgvSlave");
-                    string[] o = { "127", "0", "0", "2" };
-                    for (int j = 0; j < 4; j++) grid.Rows[0].Cells[2 + j].Value = o[j];
-                    grid.Rows[0].Cells[6].Value = "1";
-                    grid.Rows[0].Cells[7].Value = true;
+                    Ui.SetRow(grid, 0, "127.0.0.2", 1);
                     Ui.Click(f, "btnCyclicStart");
                     Assert.True(Ui.WaitFor(() => (string)grid.Rows[0].Cells[8].Value == p.StateCyclic));
 

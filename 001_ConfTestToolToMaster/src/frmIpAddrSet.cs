@@ -44,17 +44,31 @@ namespace Conf_TestTool_ToMaster
         }
 
         /// <summary>
-        /// 入力値の変換（MACは12桁の16進、IP・サブネットは0～255）。異常時はnull
+        /// MACアドレスの変換（区切りを除いて12桁の16進）。異常時はnull
         /// </summary>
-        private byte[] Parse(string mac, TextBox[] boxes)
+        private static byte[] ParseMac(string text)
         {
-            byte[] b = new byte[(mac != null) ? 6 : 4];
+            string mac = text.Replace(":", "");
+            byte[] b = new byte[6];
             for (int i = 0; i < b.Length; i++)
             {
-                bool ok = (mac != null)
-                    ? (mac.Length == 12) && byte.TryParse(mac.Substring(i * 2, 2), NumberStyles.HexNumber, null, out b[i])
-                    : byte.TryParse(boxes[i].Text, out b[i]);
-                if (!ok)
+                if ((mac.Length != 12) || !byte.TryParse(mac.Substring(i * 2, 2), NumberStyles.HexNumber, null, out b[i]))
+                {
+                    return null;
+                }
+            }
+            return b;
+        }
+
+        /// <summary>
+        /// IPアドレス・サブネットの変換（各欄0～255）。異常時はnull
+        /// </summary>
+        private static byte[] ParseOctets(TextBox[] boxes)
+        {
+            byte[] b = new byte[boxes.Length];
+            for (int i = 0; i < b.Length; i++)
+            {
+                if (!byte.TryParse(boxes[i].Text, out b[i]))
                 {
                     return null;
                 }
@@ -64,9 +78,9 @@ namespace Conf_TestTool_ToMaster
 
         private void btnRun_Click(object sender, EventArgs e)
         {
-            byte[] mac = Parse(txtMac.Text.Replace(":", ""), null);
-            byte[] ip = Parse(null, txtIp);
-            byte[] subnet = Parse(null, txtSubnet);
+            byte[] mac = ParseMac(txtMac.Text);
+            byte[] ip = ParseOctets(txtIp);
+            byte[] subnet = ParseOctets(txtSubnet);
             bool result = false;
             if ((mac != null) && (ip != null) && (subnet != null))
             {

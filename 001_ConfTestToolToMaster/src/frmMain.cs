@@ -438,6 +438,7 @@ namespace Conf_TestTool_ToMaster
 
             bool running = IsCyclicRunning();
             byte[] start = cParam.getCyclicSetStart();
+            ushort occupancyErr = Convert.ToUInt16(cParam.ENDCODE_ERR_OCCUPANCY, 16);
             for (ushort i = 0; i < clsParam.MAX_STATION_NUM; i++)
             {
                 ushort no = cParam.cSlaveParam.getSlaveNo(i);
@@ -446,7 +447,7 @@ namespace Conf_TestTool_ToMaster
                 {
                     state = cParam.StateNotSet;
                 }
-                else if (cParam.EndCode[i] == Convert.ToUInt16(cParam.ENDCODE_ERR_OCCUPANCY, 16))
+                else if (cParam.EndCode[i] == occupancyErr)
                 {
                     state = cParam.StateOccpancyErr;
                 }
