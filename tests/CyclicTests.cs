@@ -58,6 +58,31 @@ namespace Conf_TestTool_ToMaster.Tests
         }
 
         [Fact]
+        public void QuickStartStopRoundsEndWithoutAnErrorMessage()
+        {
+            Ui.NewWorkDir();
+            using (Ui.StandIn(new Slave("127.0.0.2", 1), new Slave("127.0.0.3", 2)))
+            {
+                Ui.Run(() =>
+                {
+                    var p = new clsParam();
+                    frmMain f = OpenMain(p);
+                    var message = Ui.Get<Label>(f, "lblMessage");
+                    for (int round = 0; round < 10; round++)
+                    {
+                        Ui.Click(f, "btnCyclicStart");
+                        Assert.True(Ui.WaitFor(() => p.getDataLinkState() == p.LED_NORMAL));
+                        Ui.WaitFor(() => false, 100);
+                        Ui.Click(f, "btnCyclicStop");
+                        Ui.WaitFor(() => false, 300);
+                        Assert.Equal("", message.Text);
+                    }
+                    f.Close();
+                });
+            }
+        }
+
+        [Fact]
         public void OutOfRangeOrEmptyInputGivesTheInputErrorAndDoesNotStart()
         {
             Ui.NewWorkDir();

@@ -496,7 +496,7 @@ namespace Conf_TestTool_ToMaster
             try
             {
                 slave_data.ResetData();
-                while (!endflg)
+                while (true)
                 {
                     switch (no)
                     {
