@@ -43,6 +43,8 @@ namespace Conf_TestTool_ToMaster.Tests
                     Assert.Equal("127.0.0.2_1", Cell(notice, 7, 1));
 
                     Assert.True(Ui.WaitFor(() => p.cTopSlaveState.getDataCount() > 3 && p.getStandardResTimeMax() != (0.0).ToString("F3")));
+                    double ave = double.Parse(p.getStandardResTimeAve()), max = double.Parse(p.getStandardResTimeMax()), min = double.Parse(p.getStandardResTimeMin());
+                    Assert.True(max < 65535 && min <= ave && ave <= max, min + " / " + ave + " / " + max);
                     Ui.Click(f, "btnCyclicStop");
                     Assert.True(Ui.WaitFor(() => p.getCyclicTransState() == p.LED_STOP));
                     Ui.Click(f, "btnMeasurementClear");

@@ -1,24 +1,29 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Diagnostics;
 
 namespace Conf_TestTool_ToMaster
 {
     /// <summary>
-    /// Named Stopwatch timers chosen by id, plus one QueryPerformanceCounter start mark for
-    /// fine-grained scan timing.
+    /// Named Stopwatch timers chosen by id, plus one performance-counter start mark
+    /// (Stopwatch.GetTimestamp) for fine-grained scan timing.
     /// </summary>
     class clsTimerMng
     {
         //--------------------------------------------------------//
         // For Micro Second Timer
         //--------------------------------------------------------//
-        //カウンタを返す
-        [DllImport("kernel32.dll")]
-        private static extern bool QueryPerformanceCounter(out long lpPerformanceCount);
+        //カウンタを返す（Stopwatchの高分解能カウンタ。Windowsでは同じパフォーマンスカウンタ）
+        private static bool QueryPerformanceCounter(out long lpPerformanceCount)
+        {
+            lpPerformanceCount = Stopwatch.GetTimestamp();
+            return true;
+        }
         //クロック周波数を返す
-        [DllImport("kernel32.dll")]
-        private static extern bool QueryPerformanceFrequency(out long lpFrequency);
+        private static bool QueryPerformanceFrequency(out long lpFrequency)
+        {
+            lpFrequency = Stopwatch.Frequency;
+            return true;
+        }
 
         private long   StartTopSlaveScanTimeCounter;     // [micro] 処理開始カウンタ
 

@@ -589,7 +589,7 @@ namespace Conf_TestTool_ToMaster
             // lblScanTime
             // 
             this.lblScanTime.Location = new System.Drawing.Point(10, 47);
-            this.lblScanTime.Size = new System.Drawing.Size(330, 20);
+            this.lblScanTime.Size = new System.Drawing.Size(610, 20);
             this.lblScanTime.Name = "lblScanTime";
             // 
             // lblParallelOffCount
