@@ -137,7 +137,7 @@ namespace SlaveStandIn
         {
             if (req.Length < 30 || req[0] != 0x54 || req[1] != 0x00) return;
             int cmd = US(req, 15);
-            foreach (Slave s in Slaves.ToList())
+            foreach (Slave s in Slaves.Where(x => !x.Silent).ToList())
             {
                 var r = new List<byte> { 0xD4, 0x00, req[2], req[3], 0, 0, 0x00, 0xFF, 0xFF, 0x03, 0x00, 0, 0, 0, 0 };
                 if (cmd == 0x0E30)
