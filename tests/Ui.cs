@@ -54,22 +54,6 @@ namespace Conf_TestTool_ToMaster.Tests
             return new SlaveStandIn.StandIn(s.IpAddMaster1 + "." + s.IpAddMaster2 + "." + s.IpAddMaster3 + "." + s.IpAddMaster4, s.PortNo, slaves);
         }
 
-        /// <summary>
-        /// On Windows the settings and the per-user configuration that the export copies are one file;
-        /// Mono keeps them apart, so the test links the second to the first.
-        /// </summary>
-        public static void LinkUserConfig()
-        {
-            Conf_TestTool_ToMaster.Properties.Settings.Default.Save();
-            string saved = System.Linq.Enumerable.First(System.Linq.Enumerable.OrderByDescending(
-                System.IO.Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", System.IO.SearchOption.AllDirectories),
-                f => System.IO.File.GetLastWriteTime(f)));
-            string read = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
-            if (read == saved) return;
-            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(read));
-            System.Diagnostics.Process.Start("ln", "-sf \"" + saved + "\" \"" + read + "\"").WaitForExit();
-        }
-
         /// <summary>Fills one row of the Cyclic operation window's slave grid and ticks its Cyclic Start.</summary>
         public static void SetRow(DataGridView grid, int row, string ip, int occ)
         {

@@ -66,7 +66,6 @@ namespace Conf_TestTool_ToMaster.Tests
             string dir = Ui.NewWorkDir();
             Ui.Run(() =>
             {
-                Ui.LinkUserConfig();
                 var p = new clsParam();
                 var f = new frmMain(p);
                 f.Show();

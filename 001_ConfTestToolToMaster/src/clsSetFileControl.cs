@@ -205,8 +205,8 @@ namespace Conf_TestTool_ToMaster
         }
 
         /// <summary>
-        /// Exports by saving the current settings and copying the whole per-user config file to the
-        /// chosen path.
+        /// Exports by saving the current settings and writing their values to the chosen path in the
+        /// layout of a user.config, which setUserSetting reads back.
         /// </summary>
         public bool ViewExportDialog()
         {
@@ -225,18 +225,33 @@ namespace Conf_TestTool_ToMaster
                 SaveDialog.OverwritePrompt = true;
                 SaveDialog.CheckPathExists = true;
 
-                // Save must come first, because SaveAs writes what is in the config file, not the
-                // in-memory values.
                 if (SaveDialog.ShowDialog() == DialogResult.OK)
                 {
                     // ① アプリケーションの設定を一時保存用のストレージに格納
                     Settings.Default.Save();
 
-                    // ② アプリケーション情報から、アセンブリ内でのシステム設定を管理するクラスのインスタンスを取得
-                    Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
+                    // ② 現在の設定値を user.config と同じ形（configuration/userSettings/…Settings の setting 要素）に組み立てる
+                    XmlDocument xDoc = new XmlDocument();
+                    xDoc.AppendChild(xDoc.CreateXmlDeclaration("1.0", "utf-8", null));
+                    XmlNode section = xDoc.AppendChild(xDoc.CreateElement("configuration")).AppendChild(xDoc.CreateElement("userSettings"))
+                                          .AppendChild(xDoc.CreateElement(typeof(Settings).FullName));
+                    foreach (SettingsProperty property in Settings.Default.Properties)
+                    {
+                        XmlElement setting = xDoc.CreateElement("setting");
+                        setting.SetAttribute("name", property.Name);
+                        setting.SetAttribute("serializeAs", "String");
+                        XmlNode value = setting.AppendChild(xDoc.CreateElement("value"));
+                        string text = Convert.ToString(Settings.Default[property.Name]);
+                        // 空の値は <value /> のままにする（空のテキストを入れると保存時に改行と字下げが入るため）
+                        if (text != "")
+                        {
+                            value.InnerText = text;
+                        }
+                        section.AppendChild(setting);
+                    }
 
                     // ③ 任意の場所に保存
-                    config.SaveAs(SaveDialog.FileName, ConfigurationSaveMode.Full, true);
+                    xDoc.Save(SaveDialog.FileName);
 
                     //Save情報を取る
                     SetExport(SaveDialog.InitialDirectory, SaveDialog.FileName);
