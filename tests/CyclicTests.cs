@@ -1,4 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using SlaveStandIn;
@@ -57,8 +60,14 @@ namespace Conf_TestTool_ToMaster.Tests
             }
         }
 
+        static IPEndPoint Master()
+        {
+            var s = Properties.Settings.Default;
+            return new IPEndPoint(new IPAddress(new[] { s.IpAddMaster1, s.IpAddMaster2, s.IpAddMaster3, s.IpAddMaster4 }), s.PortNo);
+        }
+
         [Fact]
-        public void QuickStartStopRoundsEndWithoutAnErrorMessage()
+        public void StartStopRoundsShowNoErrorABusyPortIsReportedAndAbortFreesIt()
         {
             Ui.NewWorkDir();
             using (Ui.StandIn(new Slave("127.0.0.2", 1), new Slave("127.0.0.3", 2)))
@@ -77,6 +86,63 @@ namespace Conf_TestTool_ToMaster.Tests
                         Ui.WaitFor(() => false, 300);
                         Assert.Equal("", message.Text);
                     }
+
+                    using (var busy = new UdpClient())
+                    {
+                        busy.ExclusiveAddressUse = true;
+                        busy.Client.Bind(Master());
+                        Ui.Click(f, "btnCyclicStart");
+                        Assert.True(Ui.WaitFor(() => message.Text != "", 3000));
+                        string shown = message.Text;
+                        Ui.Click(f, "btnCyclicStop");
+                        Ui.WaitFor(() => false, 300);
+                        Assert.Equal(shown, message.Text);
+                    }
+                    Ui.Click(f, "btnCyclicStart");
+                    Assert.True(Ui.WaitFor(() => p.getDataLinkState() == p.LED_NORMAL));
+                    Ui.Get<clsCyclicControl>(f, "cCyclic").ControlAbort();
+                    using (var again = new UdpClient())
+                    {
+                        again.ExclusiveAddressUse = true;
+                        again.Client.Bind(Master());
+                    }
+                    f.Close();
+                });
+            }
+        }
+
+        [Fact]
+        public void SlavesAfterEmptyRowsCycleAndAReplyFromAnotherAddressIsIgnored()
+        {
+            Ui.NewWorkDir();
+            using (Ui.StandIn(new Slave("127.0.0.2", 1), new Slave("127.0.0.3", 8), new Slave("127.0.0.4", 1)))
+            {
+                Ui.Run(() =>
+                {
+                    var p = new clsParam();
+                    var f = new frmMain(p);
+                    f.Show();
+                    var grid = Ui.Get<DataGridView>(f, "dgvSlave");
+                    Ui.SetRow(grid, 0, "127.0.0.2", 1);
+                    Ui.SetRow(grid, 9, "127.0.0.3", 8);
+                    Ui.SetRow(grid, 10, "127.0.0.4", 1);
+                    var shown = new List<string>();
+                    Ui.Get<clsErrMng>(f, "cErrMng").StatusChanged += (m, b) => { if (m != "") lock (shown) shown.Add(m); };
+                    Ui.Click(f, "btnCyclicStart");
+                    Assert.True(Ui.WaitFor(() => new[] { 0, 9, 10 }.All(r => (string)grid.Rows[r].Cells[8].Value == p.StateCyclic)));
+
+                    // header (data length 50), end code, protocol version 1, slave end code, offset,
+                    // reserved bits and slave information, then unit IP 127.0.0.9, group, sequence No.
+                    var reply = new List<byte> { 0xD0, 0x00, 0x00, 0xFF, 0xFF, 0x03, 0x00, 50, 0, 0, 0, 1, 0, 0, 0, 0x28, 0 };
+                    reply.AddRange(new byte[34]);
+                    reply.AddRange(new byte[] { 9, 0, 0, 127, 0, 0, 0, 0 });
+                    using (var stray = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.9"), 0)))
+                    {
+                        stray.Send(reply.ToArray(), reply.Count, Master());
+                    }
+                    Ui.WaitFor(() => false, 500);
+                    lock (shown) Assert.Empty(shown);
+                    Ui.Click(f, "btnCyclicStop");
                     f.Close();
                 });
             }

@@ -36,6 +36,14 @@ namespace Conf_TestTool_ToMaster.Tests
                     Assert.Equal(show, Ui.Get<Button>(m, "button1").Visible);
                     m.Close();
                 }
+                // an update of a shown dialog changes its one set of controls
+                var u = new frmMessage("first", "title", "L", "R", frmMessage.TYPE_ERR, true);
+                u.Show();
+                u.updateShowMsg("second", "title", "L", "R", frmMessage.TYPE_INF, false);
+                Assert.Equal(3, u.Controls.Count);
+                Assert.Equal("second", Ui.Get<RichTextBox>(u, "richTextBoxMessage").Text);
+                Assert.False(Ui.Get<Button>(u, "button1").Visible);
+                u.Close();
             });
         }
     }

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using SlaveStandIn;
 using Xunit;
@@ -55,6 +56,10 @@ namespace Conf_TestTool_ToMaster.Tests
                     Assert.True(p.cMasterParam.setRWw(15, new ushort[32]));
                     Assert.False(p.cMasterParam.setRWw(16, new ushort[32]));
                     Assert.False(p.cMasterParam.setRY(16, new ushort[4]));
+                    // the whole-array setters take 16 stations of 4 (RX, RY) or 32 (RWr, RWw) words
+                    Assert.True(p.cMasterParam.setRX(Enumerable.Range(0, 16).Select(i => new ushort[4]).ToArray()));
+                    Assert.True(p.cMasterParam.setRWw(Enumerable.Range(0, 16).Select(i => new ushort[32]).ToArray()));
+                    Assert.False(p.cMasterParam.setRY(Enumerable.Range(0, 16).Select(i => new ushort[32]).ToArray()));
                     f.Close();
                 });
             }

@@ -27,8 +27,8 @@ namespace Conf_TestTool_ToMaster
         public clsConfigControl(clsParam param)
         {
             ConfigFileName = FILENAME;
-            // Path of the per-user roaming user.config that Settings.Default reads and saves.
-            ConfigFilePath = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoaming).FilePath;
+            // Path of the per-user local user.config that Settings.Default reads and saves.
+            ConfigFilePath = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
             cParam = param;
         }
 

@@ -677,9 +677,8 @@ namespace Conf_TestTool_ToMaster
                         case 8:	//	調停前スパイシーケンスNo
                             ushort preArbitBeforeFlarmSeqNo = clsCalc.EndianSwapUS((ushort)((cmsg.Data[index] << 8) + cmsg.Data[index + 1]));
                             itemFlg = CheckDataUS(preArbitBeforeFlarmSeqNo, cParam.getBeforeFlarmSeqNo());
-                            // headFlg takes the sequence-number result. The early exit below only
-                            // fires on item 1, so in practice a failing item does not stop parsing
-                            // here.
+                            // headFlg takes the sequence-number result. A failing number ends the
+                            // parse through the early exit below.
                             headFlg = itemFlg;
                             index += 2;
                             // スレーブの重複チェック
@@ -816,10 +815,10 @@ namespace Conf_TestTool_ToMaster
                             dataFlg = false;
                             break;
                     }
-                    // This exits only when areaCount is 1. itemFlg is forced to true there, so the
-                    // loop normally keeps running through all items regardless of earlier check
-                    // results, and stops only at case 10 or the default branch.
-                    if ((!itemFlg) && (!headFlg) && 1 == areaCount)
+                    // A failed check ends the parse of this reply, except for the end code (item 1),
+                    // which is filed under its slave first. Once the sequence number has passed
+                    // (headFlg), the data items are read to the end.
+                    if ((!itemFlg) && (!headFlg) && 1 != areaCount)
                     {
                         break;
                     }
@@ -1993,6 +1992,8 @@ namespace Conf_TestTool_ToMaster
             }
             catch (System.Exception)
             {
+                retcode = 0xFFFF;
+                throw;
             }
 
             return retcode;
@@ -2212,8 +2213,7 @@ namespace Conf_TestTool_ToMaster
         public static double GetUnixTime(DateTime targetTime)
         {
             // TotalSeconds times 1000 gives milliseconds since the epoch as a double. For example,
-            // 1.5 s after the epoch gives 1500.0. DateTime.Now is local time, so the value carries
-            // the local offset and is not true UTC.
+            // 1.5 s after the epoch gives 1500.0. The caller passes UTC (DateTime.UtcNow).
             return (targetTime - UNIX_EPOCH).TotalSeconds * 1000.0;
         }
 
@@ -2294,7 +2294,7 @@ namespace Conf_TestTool_ToMaster
 
                 // 機器時間
                 // UNIXタイム(1970 年 1 月 1 日午前 0 時(UTC)からの経過時間をミリ秒単位で表したもの)
-                DateTime tmpTime = DateTime.Now;
+                DateTime tmpTime = DateTime.UtcNow;
                 double unixTime = (GetUnixTime(tmpTime));
                 // The millisecond count is truncated to a whole number and written as eight bytes
                 // in the host's byte order, with no endian swap, unlike the fields around it.
@@ -2409,9 +2409,8 @@ namespace Conf_TestTool_ToMaster
                         sndmsg[index] = wrk[0];
                         index++;
 
-                        // setFlg is indexed by running station count (rslt), not by area. The
-                        // check below reads it by area index, so the two only line up when all
-                        // earlier slaves have occupancy 1.
+                        // setFlg is indexed by running station count (rslt), not by area; the
+                        // check below reads it at the area's top station.
                         setFlg[rslt] = 1;				// フラグセット
                         wrkIp = cParam.cSlaveParam.getOccupancyNum(i);
 
@@ -2448,14 +2447,16 @@ namespace Conf_TestTool_ToMaster
 
                 for (ushort j = 0; j < maxArea; j++)
                 {
-                    bool wrkCount = cCalc.CheckBitOnOff(sndEntry, (ushort)sndEntry.Length, (ushort)(j + 1));
-                    if (wrkCount && 1 == setFlg[j])
+                    // sndEntry, setFlg and memCyc go by station: area j starts at station topNo
+                    ushort topNo = cParam.cSlaveParam.getSlaveNo(j);
+                    bool wrkCount = (topNo != 0) && cCalc.CheckBitOnOff(sndEntry, (ushort)sndEntry.Length, topNo);
+                    if (wrkCount && 1 == setFlg[topNo - 1])
                     {
-                        memCyc[j] = 1;
+                        memCyc[topNo - 1] = 1;
                         wrkIp = cParam.cSlaveParam.getOccupancyNum(j);
                         for (ushort i = 1; i < wrkIp; i++)
                         {
-                            memCyc[j + i] = 1;
+                            memCyc[topNo - 1 + i] = 1;
                         }
                     }
                 }

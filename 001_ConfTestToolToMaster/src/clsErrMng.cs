@@ -259,7 +259,7 @@ namespace Conf_TestTool_ToMaster
             EMSG_SET_FILE_OUTPUT_IMPROPER   = cTextTable.clsErrMsg_NotExportDir;
             EMSG_SET_FILE_NON_DIRECTORY     = cTextTable.clsErrMsg_OutputDirNotExits;
 
-            EMSG_CYCLIC_START_STOP_COMMON       = cTextTable.clsErrMsg_FunctionError_SettingInportExport;
+            EMSG_CYCLIC_START_STOP_COMMON       = cTextTable.clsErrMsg_FunctionError_CyclicTrans;
             EMSG_CYCLIC_START_STOP_DATATYPE     = cTextTable.clsErrMsg_ParameterSettingsTypeError;
             EMSG_CYCLIC_START_STOP_THRESHOLD_OVER=cTextTable.clsErrMsg_ParameterSettingsOutOfRange;
             EMSG_CYCLIC_START_STOP_CHECK_START  = cTextTable.clsErrMsg_NotStartCyclic_ErrorCheck;

@@ -1431,17 +1431,21 @@ namespace Conf_TestTool_ToMaster
     private bool checkRank( ushort[][] data, ushort threshold ) {
         bool    ret = false;
 
-        if ( data.Rank == threshold ) {
+        // ジャグ配列の Rank は常に 1 なので、占有entry数(外側の長さ)で比較する
+        if ( data.Length == threshold ) {
             ret = true;
         }
         return  ret;
     }
 /** [訳]機能：配列の LENGTH チェック(true = OK / false = NG) [JP] 機能：配列の LENGTH チェック(true = OK / false = NG)*/
     private bool checkLength( ushort[][] data, ushort threshold ) {
-        bool    ret = false;
+        bool    ret = true;
     
-        if ( data.Length == threshold ) {
-            ret = true;
+        // 各占有entryの長さを比較する
+        foreach ( ushort[] row in data ) {
+            if ( row.Length != threshold ) {
+                ret = false;
+            }
         }
         return  ret;
     }

@@ -57,8 +57,8 @@ namespace Conf_TestTool_ToMaster
         //**************************************************
         public void Start(int port,string ip)
         {
-            // Any failure, such as a bad IP string or a port in use, is swallowed; no thread
-            // starts and Stop would then use a null socket.
+            // A failure, such as a bad IP string or a port in use, is thrown on to the caller;
+            // no thread starts.
             try
             {
                 hostIp = ip;
@@ -73,7 +73,7 @@ namespace Conf_TestTool_ToMaster
             }
             catch
             {
-
+                throw;
             }
         }
 
@@ -87,7 +87,9 @@ namespace Conf_TestTool_ToMaster
 
         public void Abort()
         {
-            this.t_run = false;
+            // The socket is closed first, so the port is released even though the aborted thread
+            // never reaches its own Close.
+            Stop();
             thrd.Abort();
             thrd = null;
         }

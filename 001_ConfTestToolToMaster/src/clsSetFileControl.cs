@@ -73,9 +73,8 @@ namespace Conf_TestTool_ToMaster
 
                 if (OpenDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    // The comparison is case-sensitive, so a file ending in ".MSTC" is rejected
-                    // and nothing is imported.
-                    if ((System.IO.Path.GetExtension(OpenDialog1.FileName)) != ".mstc")
+                    // The extension is compared in any letter case, e.g. ".MSTC" is accepted.
+                    if ((System.IO.Path.GetExtension(OpenDialog1.FileName)).ToLower() != ".mstc")
                     {
                         //UI表示
                         frmMessage cMsg = new frmMessage(cTextTable.clsSetFileControl_Plz_Select_ConfigFile,cTextTable.appConfig_Inport,"",cTextTable.appConfig_OK);
@@ -90,7 +89,10 @@ namespace Conf_TestTool_ToMaster
                         // With no resolver, external entities and DTDs referenced by the imported
                         // file are never fetched.
                         xDoc.XmlResolver = null;
-                        xDoc.Load(OpenDialog1.OpenFile());
+                        using (System.IO.Stream st = OpenDialog1.OpenFile())
+                        {
+                            xDoc.Load(st);
+                        }
                         // Settings are applied before the path is recorded, so a parse failure
                         // leaves the previous import path in place while the settings set before
                         // the failing one stay changed.

@@ -184,11 +184,13 @@ namespace Conf_TestTool_ToMaster
                 using (StreamReader sr = new StreamReader(reqFileName))
                 {
                     // Every line is split on '#'. Only the version line uses element [1]; the
-                    // other lines use element [0].
+                    // other lines use element [0], which keeps the whole line so that a field
+                    // holding '#' is read back whole.
                     while (sr.EndOfStream == false)
                     {
                         readstr = sr.ReadLine();
                         readLine = readstr.Split(comma.ToCharArray());
+                        readLine[0] = readstr;
                         readData.Add(readLine);
                     }
 
@@ -205,8 +207,7 @@ namespace Conf_TestTool_ToMaster
         }
 
         /// <summary>
-        /// Accepts only a file whose extension is exactly ".req". The comparison is case-sensitive,
-        /// so ".REQ" returns false without reading.
+        /// Accepts only a file whose extension is ".req", in any letter case.
         /// </summary>
         public bool RequestImport(clsParam cParam)
         {
@@ -228,7 +229,7 @@ namespace Conf_TestTool_ToMaster
                 openFileDialog1.RestoreDirectory = true;
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    if (System.IO.Path.GetExtension(openFileDialog1.FileName) == ".req")
+                    if (System.IO.Path.GetExtension(openFileDialog1.FileName).ToLower() == ".req")
                     {
                         using (StreamReader sr = new StreamReader(openFileDialog1.OpenFile()))
                         {
@@ -236,6 +237,7 @@ namespace Conf_TestTool_ToMaster
                             {
                                 readstr = sr.ReadLine();
                                 readLine = readstr.Split(comma.ToCharArray());
+                                readLine[0] = readstr;
                                 readData.Add(readLine);
                             }
 

@@ -572,10 +572,11 @@ namespace Conf_TestTool_ToMaster
 
         /// <summary>
         /// 時間のかかる処理を別スレッドで実行し、終了まで画面処理を続ける
+        /// （受信ポートが開けない等の例外は結果なしとして呼出し側が扱う）
         /// </summary>
         internal static void RunOffUi(ThreadStart work)
         {
-            Thread thrd = new Thread(work);
+            Thread thrd = new Thread(() => { try { work(); } catch (Exception) { } });
             thrd.IsBackground = true;
             thrd.Start();
             while (thrd.IsAlive)

@@ -256,6 +256,7 @@ namespace Conf_TestTool_ToMaster
             // Centres the form in the given rectangle, e.g. x 100, width 800 and form Width 400
             // give Left 100 + (800 - 400) / 2 = 300; a form larger than the area gets a negative
             // offset.
+            StartPosition = FormStartPosition.Manual;
             Location = new Point(location_x + ((width - Width) / 2),
                                                 location_y + ((height - Height) / 2));
         }
@@ -269,15 +270,18 @@ namespace Conf_TestTool_ToMaster
         /// <param name="buttonR"></param>
         public void updateShowMsg(String message, String title, String buttonL, String buttonR, ushort msgtype, bool btn1_show)
         { 
-            // Controls are built here, which the update constructor relies on since it never calls
-            // InitializeComponent itself.
-            InitializeComponent();
+            // Controls are built on the first call, which the update constructor relies on since it
+            // never calls InitializeComponent itself; a later call only updates them.
+            if (this.button1 == null)
+            {
+                InitializeComponent();
 
-            // メッセージアイコン取得
-            GetPicture();
+                // メッセージアイコン取得
+                GetPicture();
 
-            // メッセージ領域中央揃え
-            this.richTextBoxMessage.SelectionAlignment = HorizontalAlignment.Center;
+                // メッセージ領域中央揃え
+                this.richTextBoxMessage.SelectionAlignment = HorizontalAlignment.Center;
+            }
 
             // Control setters go through Invoke when called off the creating thread; selectButton
             // is a plain property and is set directly.
@@ -394,7 +398,11 @@ namespace Conf_TestTool_ToMaster
         private void GetPicture()
         {
             // Resource names are the default namespace plus file name; a missing resource gives a
-            // null stream and the Bitmap constructor throws.
+            // null stream and the Bitmap constructor throws. Icons already loaded are kept.
+            if (this.errer_icon != null)
+            {
+                return;
+            }
             Assembly myAssembly = Assembly.GetExecutingAssembly();
 
             this.errer_icon = new System.Drawing.Bitmap(myAssembly.GetManifestResourceStream("Conf_TestTool_ToMaster.errer_icon.bmp"));                       // ｴﾗｰ

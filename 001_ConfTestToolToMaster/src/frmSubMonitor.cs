@@ -144,10 +144,10 @@ namespace Conf_TestTool_ToMaster
         {
             try
             {
-                // The loop ends only when submonitor_update goes false. An exception from either
-                // copy, such as Invoke on a disposed form, also ends the thread silently through
-                // the empty catch.
-                while (this.submonitor_update)
+                // The loop ends when submonitor_update goes false or a later start has made a new
+                // thread. An exception from either copy, such as Invoke on a disposed form, also
+                // ends the thread silently through the empty catch.
+                while (this.submonitor_update && (submonitor_thrd == Thread.CurrentThread))
                 {
                     if (!stop_monitor_flg)
                     {
