@@ -60,12 +60,6 @@ namespace Conf_TestTool_ToMaster.Tests
             }
         }
 
-        static IPEndPoint Master()
-        {
-            var s = Properties.Settings.Default;
-            return new IPEndPoint(new IPAddress(new[] { s.IpAddMaster1, s.IpAddMaster2, s.IpAddMaster3, s.IpAddMaster4 }), s.PortNo);
-        }
-
         [Fact]
         public void StartStopRoundsShowNoErrorABusyPortIsReportedAndAbortFreesIt()
         {
@@ -90,7 +84,7 @@ namespace Conf_TestTool_ToMaster.Tests
                     using (var busy = new UdpClient())
                     {
                         busy.ExclusiveAddressUse = true;
-                        busy.Client.Bind(Master());
+                        busy.Client.Bind(Ui.Master());
                         Ui.Click(f, "btnCyclicStart");
                         Assert.True(Ui.WaitFor(() => message.Text != "", 3000));
                         string shown = message.Text;
@@ -104,7 +98,7 @@ namespace Conf_TestTool_ToMaster.Tests
                     using (var again = new UdpClient())
                     {
                         again.ExclusiveAddressUse = true;
-                        again.Client.Bind(Master());
+                        again.Client.Bind(Ui.Master());
                     }
                     f.Close();
                 });
@@ -138,7 +132,7 @@ namespace Conf_TestTool_ToMaster.Tests
                     reply.AddRange(new byte[] { 9, 0, 0, 127, 0, 0, 0, 0 });
                     using (var stray = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.9"), 0)))
                     {
-                        stray.Send(reply.ToArray(), reply.Count, Master());
+                        stray.Send(reply.ToArray(), reply.Count, Ui.Master());
                     }
                     Ui.WaitFor(() => false, 500);
                     lock (shown) Assert.Empty(shown);

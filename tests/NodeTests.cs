@@ -68,8 +68,7 @@ namespace Conf_TestTool_ToMaster.Tests
             using (var standIn = Ui.StandIn(new Slave("127.0.0.2", 1)))
             {
                 var p = new clsParam();
-                var s = Properties.Settings.Default;
-                var nic = new NicInfo { IpAddr = s.IpAddMaster1 + "." + s.IpAddMaster2 + "." + s.IpAddMaster3 + "." + s.IpAddMaster4, MacAddr = "00:00:00:00:00:00" };
+                var nic = new NicInfo { IpAddr = Ui.Master().Address.ToString(), MacAddr = "00:00:00:00:00:00" };
                 var node = new clsNodeConnect(p, nic, new Queue<clsDataMng>());
                 node.NodeSearchControl();
                 Assert.Single(p.cNodeSearchParam.RcvData);

@@ -47,11 +47,17 @@ namespace Conf_TestTool_ToMaster.Tests
             return true;
         }
 
-        /// <summary>The stand-in slaves of the tests, on the master IP and port that the settings name.</summary>
-        public static SlaveStandIn.StandIn StandIn(params SlaveStandIn.Slave[] slaves)
+        /// <summary>The master IP and port that the settings name.</summary>
+        public static System.Net.IPEndPoint Master()
         {
             var s = Conf_TestTool_ToMaster.Properties.Settings.Default;
-            return new SlaveStandIn.StandIn(s.IpAddMaster1 + "." + s.IpAddMaster2 + "." + s.IpAddMaster3 + "." + s.IpAddMaster4, s.PortNo, slaves);
+            return new System.Net.IPEndPoint(new System.Net.IPAddress(new[] { s.IpAddMaster1, s.IpAddMaster2, s.IpAddMaster3, s.IpAddMaster4 }), s.PortNo);
+        }
+
+        /// <summary>The stand-in slaves of the tests, on the master IP and port.</summary>
+        public static SlaveStandIn.StandIn StandIn(params SlaveStandIn.Slave[] slaves)
+        {
+            return new SlaveStandIn.StandIn(Master().Address.ToString(), Master().Port, slaves);
         }
 
         /// <summary>Fills one row of the Cyclic operation window's slave grid and ticks its Cyclic Start.</summary>
