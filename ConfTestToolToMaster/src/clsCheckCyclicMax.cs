@@ -55,35 +55,35 @@ namespace Conf_TestTool_ToMaster
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameRWw_cyclic_max = "(1) RWr";
+        private String nameRWr_cyclic_max = "(1) RWr";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameSubRWw_cyclic_max = "The conformance test tool properly receives the value set in the station to be tested.";
+        private String nameSubRWr_cyclic_max = "The conformance test tool properly receives the value set in the station to be tested.";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameRY_cyclic_max = "(2) RX";
+        private String nameRX_cyclic_max = "(2) RX";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameSubRY_cyclic_max = "The conformance test tool properly receives the value set in the station to be tested.";
+        private String nameSubRX_cyclic_max = "The conformance test tool properly receives the value set in the station to be tested.";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameRWr_cyclic_max = "(3) RWw";
+        private String nameRWw_cyclic_max = "(3) RWw";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameSubRWr_cyclic_max = "The station to be tested properly receives the value set in the conformance test tool.";
+        private String nameSubRWw_cyclic_max = "The station to be tested properly receives the value set in the conformance test tool.";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameRX_cyclic_max = "(4) RY";
+        private String nameRY_cyclic_max = "(4) RY";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameSubRX_cyclic_max = "The station to be tested properly receives the value set in the conformance test tool.";
+        private String nameSubRY_cyclic_max = "The station to be tested properly receives the value set in the conformance test tool.";
 
 
         /// <summary>
@@ -96,14 +96,6 @@ namespace Conf_TestTool_ToMaster
         private clsTestResult occ_cyclic_max = new clsTestResult();
 
         /// <summary>
-        /// RWw用リスト
-        /// </summary>
-        private clsTestResult RWw_cyclic_max = new clsTestResult();
-        /// <summary>
-        /// RY用リスト
-        /// </summary>
-        private clsTestResult RY_cyclic_max = new clsTestResult();
-        /// <summary>
         /// RWr用リスト
         /// </summary>
         private clsTestResult RWr_cyclic_max = new clsTestResult();
@@ -111,6 +103,14 @@ namespace Conf_TestTool_ToMaster
         /// RX用リスト
         /// </summary>
         private clsTestResult RX_cyclic_max = new clsTestResult();
+        /// <summary>
+        /// RWw用リスト
+        /// </summary>
+        private clsTestResult RWw_cyclic_max = new clsTestResult();
+        /// <summary>
+        /// RY用リスト
+        /// </summary>
+        private clsTestResult RY_cyclic_max = new clsTestResult();
 
 
 
@@ -145,11 +145,25 @@ namespace Conf_TestTool_ToMaster
             this.occ_cyclic_max.flg_result = false;
             this.detailResult_cyclic_max.Add(this.occ_cyclic_max);
 
-            //(1) RWw      
-            this.RWw_cyclic_max.Item = this.nameRWw_cyclic_max;
-            this.RWw_cyclic_max.SubItem = this.nameSubRWw_cyclic_max;
+            //(1) RWr      
+            this.RWr_cyclic_max.Item = this.nameRWr_cyclic_max;
+            this.RWr_cyclic_max.SubItem = this.nameSubRWr_cyclic_max;
             // These rows show a verdict field only, because the operator checks the transferred
             // data on the cyclic window rather than typing a value.
+            this.RWr_cyclic_max.flg_param = false;
+            this.RWr_cyclic_max.flg_result = true;
+            this.detailResult_cyclic_max.Add(this.RWr_cyclic_max);
+
+            //RX
+            this.RX_cyclic_max.Item = this.nameRX_cyclic_max;
+            this.RX_cyclic_max.SubItem = this.nameSubRX_cyclic_max;
+            this.RX_cyclic_max.flg_param = false;
+            this.RX_cyclic_max.flg_result = true;
+            this.detailResult_cyclic_max.Add(this.RX_cyclic_max);
+
+            //RWw
+            this.RWw_cyclic_max.Item = this.nameRWw_cyclic_max;
+            this.RWw_cyclic_max.SubItem = this.nameSubRWw_cyclic_max;
             this.RWw_cyclic_max.flg_param = false;
             this.RWw_cyclic_max.flg_result = true;
             this.detailResult_cyclic_max.Add(this.RWw_cyclic_max);
@@ -160,22 +174,6 @@ namespace Conf_TestTool_ToMaster
             this.RY_cyclic_max.flg_param = false;
             this.RY_cyclic_max.flg_result = true;
             this.detailResult_cyclic_max.Add(this.RY_cyclic_max);
-
-            //RWr
-            this.RWr_cyclic_max.Item = this.nameRWr_cyclic_max;
-            this.RWr_cyclic_max.SubItem = this.nameSubRWr_cyclic_max;
-            this.RWr_cyclic_max.flg_param = false;
-            this.RWr_cyclic_max.flg_result = true;
-            this.detailResult_cyclic_max.Add(this.RWr_cyclic_max);
-
-            //RX
-            this.RX_cyclic_max.Item = this.nameRX_cyclic_max;
-            this.RX_cyclic_max.SubItem = this.nameSubRX_cyclic_max;
-            this.RX_cyclic_max.flg_param = false;
-            this.RX_cyclic_max.flg_result = true;
-            // The row labels run RWr, RX, RWw, RY while the field names say RWw, RY, RWr, RX; the
-            // text shown follows the label strings, not the field names.
-            this.detailResult_cyclic_max.Add(this.RX_cyclic_max);
 
 
             this.setDetailResult(this.detailResult_cyclic_max);

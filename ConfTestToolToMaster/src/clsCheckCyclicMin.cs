@@ -55,35 +55,35 @@ namespace Conf_TestTool_ToMaster
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameRWw_cyclic_min = "(1) RWr";
+        private String nameRWr_cyclic_min = "(1) RWr";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameSubRWw_cyclic_min = "The conformance test tool properly receives the value set in the station to be tested.";
+        private String nameSubRWr_cyclic_min = "The conformance test tool properly receives the value set in the station to be tested.";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameRY_cyclic_min = "(2) RX";
+        private String nameRX_cyclic_min = "(2) RX";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameSubRY_cyclic_min = "The conformance test tool properly receives the value set in the station to be tested.";
+        private String nameSubRX_cyclic_min = "The conformance test tool properly receives the value set in the station to be tested.";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameRWr_cyclic_min = "(3) RWw";
+        private String nameRWw_cyclic_min = "(3) RWw";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameSubRWr_cyclic_min = "The station to be tested properly receives the value set in the conformance test tool.";
+        private String nameSubRWw_cyclic_min = "The station to be tested properly receives the value set in the conformance test tool.";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameRX_cyclic_min = "(4) RY";
+        private String nameRY_cyclic_min = "(4) RY";
         /// <summary>
         /// 手順
         /// </summary>
-        private String nameSubRX_cyclic_min = "The station to be tested properly receives the value set in the conformance test tool.";
+        private String nameSubRY_cyclic_min = "The station to be tested properly receives the value set in the conformance test tool.";
 
 
 
@@ -97,14 +97,6 @@ namespace Conf_TestTool_ToMaster
         private clsTestResult occ_cyclic_min = new clsTestResult();
 
         /// <summary>
-        /// RWw用リスト
-        /// </summary>
-        private clsTestResult RWw_cyclic_min = new clsTestResult();
-        /// <summary>
-        /// RY用リスト
-        /// </summary>
-        private clsTestResult RY_cyclic_min = new clsTestResult();
-        /// <summary>
         /// RWr用リスト
         /// </summary>
         private clsTestResult RWr_cyclic_min = new clsTestResult();
@@ -112,6 +104,14 @@ namespace Conf_TestTool_ToMaster
         /// RX用リスト
         /// </summary>
         private clsTestResult RX_cyclic_min = new clsTestResult();
+        /// <summary>
+        /// RWw用リスト
+        /// </summary>
+        private clsTestResult RWw_cyclic_min = new clsTestResult();
+        /// <summary>
+        /// RY用リスト
+        /// </summary>
+        private clsTestResult RY_cyclic_min = new clsTestResult();
 
 
 
@@ -144,21 +144,7 @@ namespace Conf_TestTool_ToMaster
             this.occ_cyclic_min.flg_result = false;
             this.detailResult_cyclic_min.Add(this.occ_cyclic_min);
 
-            //(1) RWw      
-            this.RWw_cyclic_min.Item = this.nameRWw_cyclic_min;
-            this.RWw_cyclic_min.SubItem = this.nameSubRWw_cyclic_min;
-            this.RWw_cyclic_min.flg_param = false;
-            this.RWw_cyclic_min.flg_result = true;
-            this.detailResult_cyclic_min.Add(this.RWw_cyclic_min);
-
-            //RY
-            this.RY_cyclic_min.Item = this.nameRY_cyclic_min;
-            this.RY_cyclic_min.SubItem = this.nameSubRY_cyclic_min;
-            this.RY_cyclic_min.flg_param = false;
-            this.RY_cyclic_min.flg_result = true;
-            this.detailResult_cyclic_min.Add(this.RY_cyclic_min);
-
-            //RWr
+            //(1) RWr      
             this.RWr_cyclic_min.Item = this.nameRWr_cyclic_min;
             this.RWr_cyclic_min.SubItem = this.nameSubRWr_cyclic_min;
             this.RWr_cyclic_min.flg_param = false;
@@ -171,6 +157,20 @@ namespace Conf_TestTool_ToMaster
             this.RX_cyclic_min.flg_param = false;
             this.RX_cyclic_min.flg_result = true;
             this.detailResult_cyclic_min.Add(this.RX_cyclic_min);
+
+            //RWw
+            this.RWw_cyclic_min.Item = this.nameRWw_cyclic_min;
+            this.RWw_cyclic_min.SubItem = this.nameSubRWw_cyclic_min;
+            this.RWw_cyclic_min.flg_param = false;
+            this.RWw_cyclic_min.flg_result = true;
+            this.detailResult_cyclic_min.Add(this.RWw_cyclic_min);
+
+            //RY
+            this.RY_cyclic_min.Item = this.nameRY_cyclic_min;
+            this.RY_cyclic_min.SubItem = this.nameSubRY_cyclic_min;
+            this.RY_cyclic_min.flg_param = false;
+            this.RY_cyclic_min.flg_result = true;
+            this.detailResult_cyclic_min.Add(this.RY_cyclic_min);
 
 
             this.setDetailResult(this.detailResult_cyclic_min);

@@ -805,7 +805,7 @@ namespace Conf_TestTool_ToMaster
 
                             // 各エリアに期待される電文を受信済みにする
                             cCalc.ControlBitOnOff((ushort)RcvAreaCodeState.Length, slvListNo, true, ref RcvAreaCodeState);	// 受信済みにする
-                            cParam.setRcvtTransInstruct(RcvAreaCodeState);
+                            cParam.setRcvTransInstruct(RcvAreaCodeState);
 
                             itemFlg = true;
                             dataFlg = false;
@@ -1899,7 +1899,7 @@ namespace Conf_TestTool_ToMaster
                     {
                         // 機器毎のエラーチェック
                         cCalc.ControlBitOnOff((ushort)max, (ushort)(ix + 1), false, ref RcvAreaCodeState);	// 送信を設定
-                        cParam.setRcvtTransInstruct(RcvAreaCodeState);
+                        cParam.setRcvTransInstruct(RcvAreaCodeState);
 
                         chkflg = CheckDataUS(cParam.EndCode[ix], (ushort)0xCFE0);
                         if (chkflg == true)
@@ -1980,7 +1980,7 @@ namespace Conf_TestTool_ToMaster
 
                 // 各エリアに期待される電文を受信済みにする
                 ResetRcvAreaCodeState();
-                cParam.setRcvtTransInstruct(RcvAreaCodeState);
+                cParam.setRcvTransInstruct(RcvAreaCodeState);
 
                 // 通信停止検知用の一時保管用メモリ再確保
                 StopCheckInfo = cParam.getCyclicSetStart();

@@ -719,7 +719,7 @@ namespace Conf_TestTool_ToMaster
 /* 機能  	    ：RcvTransInstructに2バイトを設定				                */
 /* 引数      ：data1, data2                  						            */
 /****************************************************************************/
-      public void cpySndStartTransInstruct( byte data1, byte data2 )
+      public void setRcvTransInstruct( byte data1, byte data2 )
       {
           // Writes into the existing RcvTransInstruct array in place, so holders of that array see
           // the new bytes. The array must have at least 2 elements.
@@ -730,7 +730,7 @@ namespace Conf_TestTool_ToMaster
 /* 機能  	    ：RcvTransInstructを設定					                */
 /* 引数      ：RcvTransInstructそのまま        						    */
 /****************************************************************************/
-      public void setRcvtTransInstruct( byte[] data )
+      public void setRcvTransInstruct( byte[] data )
       {
           RcvTransInstruct = data;
       }
@@ -803,7 +803,7 @@ namespace Conf_TestTool_ToMaster
 /* 機能  	    ：RWwのデータを現在値生					                        */
 /* 引数      ：dataそのまま         						                    */
 /****************************************************************************/
-        public void getRWwCyclic( ushort index, ushort[] data )
+        public void setRWwCyclic( ushort index, ushort[] data )
         {
         // Despite the get prefix, this overload stores data for the given rank.
         cMasterParam.setRWw( index, data );
@@ -823,7 +823,7 @@ namespace Conf_TestTool_ToMaster
 /* 機能  	    ：RYのデータを現在値生					                        */
 /* 引数      ：dataそのまま         						                    */
 /****************************************************************************/
-        public void getRYCyclic( ushort index, ushort[] data )
+        public void setRYCyclic( ushort index, ushort[] data )
         {
         // Despite the get prefix, this overload stores data for the given rank.
         cMasterParam.setRY( index, data );

@@ -50,7 +50,7 @@ namespace Conf_TestTool_ToMaster
             this.lstReqMsg.Name = "lstReqMsg";
             this.lstReqMsg.Size = new System.Drawing.Size(965, 182);
             this.lstReqMsg.TabIndex = 0;
-            this.lstReqMsg.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listBox1_MouseDoubleClick);
+            this.lstReqMsg.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.lstReqMsg_MouseDoubleClick);
             // 
             // lstAnsMsg
             // 
@@ -97,7 +97,7 @@ namespace Conf_TestTool_ToMaster
             this.btnClose.TabIndex = 4;
             this.btnClose.Text = "閉じる";
             this.btnClose.UseVisualStyleBackColor = true;
-            this.btnClose.Click += new System.EventHandler(this.button1_Click);
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // btnClear
             // 

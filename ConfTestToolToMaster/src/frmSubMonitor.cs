@@ -46,7 +46,7 @@ namespace Conf_TestTool_ToMaster
         /// <summary>
         /// フォーム変数
         /// </summary>
-        private static frmSubMonitor _form2Instance;
+        private static frmSubMonitor _subMonitorInstance;
 
         /// <summary>
         ///  クラス
@@ -70,16 +70,16 @@ namespace Conf_TestTool_ToMaster
         string nameButtonRun;
         string nameButtonStop;
 
-        public static frmSubMonitor Form2Instance
+        public static frmSubMonitor SubMonitorInstance
         {
-            get { return _form2Instance; }
+            get { return _subMonitorInstance; }
             set
             {
-                _form2Instance = value;
+                _subMonitorInstance = value;
             }
         }
 
-        public string testListBox1
+        public string ReqMsgText
         {
             get { return lstReqMsg.Text; }
             set
@@ -176,7 +176,7 @@ namespace Conf_TestTool_ToMaster
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             // Closing hides the form without disposing it, so the buffers survive and
             // UpdateSubMonitorStart must be called again to resume refreshing.
@@ -184,7 +184,7 @@ namespace Conf_TestTool_ToMaster
             UpdateSubMonitorStop();
         }
 
-        private void listBox1_MouseDoubleClick(object sender, MouseEventArgs e) {
+        private void lstReqMsg_MouseDoubleClick(object sender, MouseEventArgs e) {
             if (this.lstReqMsg.SelectedItem == null)
             {
                 return;
@@ -192,10 +192,10 @@ namespace Conf_TestTool_ToMaster
             Clipboard.SetText(this.lstReqMsg.SelectedItem.ToString());
         }
 
-        private void Form2_Load(object sender, EventArgs e)
+        private void frmSubMonitor_Load(object sender, EventArgs e)
         {
             // The static instance is set at Load, so it refers to the most recently loaded form.
-            Form2Instance = this;
+            SubMonitorInstance = this;
         }
         /// <summary>
         /// RequestListに追加
