@@ -159,7 +159,7 @@ namespace Conf_TestTool_ToMaster
         /// </summary>
         public static ulong EndianSwapUL(ulong val)
         {
-            ulong ret = (ulong)( ((val >> 0x18) & 0x00000000000000FF) | ((val >> 0x08) & 0x000000000000FF00)
+            ulong ret = ( ((val >> 0x18) & 0x00000000000000FF) | ((val >> 0x08) & 0x000000000000FF00)
                                | ((val << 0x08) & 0x0000000000FF0000) | ((val << 0x18) & 0x00000000FF000000) );
 
             return ret;

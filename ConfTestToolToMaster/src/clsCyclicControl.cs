@@ -716,7 +716,7 @@ namespace Conf_TestTool_ToMaster
                             // If the slave's bit in CyclicTransInstruct is off, its data is
                             // skipped over (index still advances) and zeros are stored in its
                             // place.
-                            bitFlg = cCalc.CheckBitOnOff(cParam.CyclicTransInstruct, (ushort)cParam.CyclicTransInstruct.Length, (ushort)slvListNo);
+                            bitFlg = cCalc.CheckBitOnOff(cParam.CyclicTransInstruct, (ushort)cParam.CyclicTransInstruct.Length, slvListNo);
                             mCnt = cParam.cSlaveParam.getSlaveNo((ushort)(slvListNo - 1));
                             for (ushort ix = 0; ix < cycMemoryEnd; ix++)
                             {
@@ -758,7 +758,7 @@ namespace Conf_TestTool_ToMaster
                             netRWrBit = cParam.getRXYWordNum();
                             rwrCyclicByte = new byte[netRWrBit * 2];
                             rwrCyclicWord = new ushort[cParam.getRXYWordNum() * 2];
-                            bitFlg = cCalc.CheckBitOnOff(cParam.CyclicTransInstruct, (ushort)cParam.CyclicTransInstruct.Length, (ushort)slvListNo);
+                            bitFlg = cCalc.CheckBitOnOff(cParam.CyclicTransInstruct, (ushort)cParam.CyclicTransInstruct.Length, slvListNo);
                             for (ushort ix = 0; ix < cycMemoryEnd; ix++)
                             {
                                 if (bitFlg == true)
@@ -1901,7 +1901,7 @@ namespace Conf_TestTool_ToMaster
                         cCalc.ControlBitOnOff((ushort)max, (ushort)(ix + 1), false, ref RcvAreaCodeState);	// 送信を設定
                         cParam.setRcvTransInstruct(RcvAreaCodeState);
 
-                        chkflg = CheckDataUS(cParam.EndCode[ix], (ushort)0xCFE0);
+                        chkflg = CheckDataUS(cParam.EndCode[ix], 0xCFE0);
                         if (chkflg == true)
                         {
                             //切断要求受信

@@ -53,63 +53,63 @@ namespace Conf_TestTool_ToMaster
         private const UInt16 ErrTypeNum = 100;      //エラー数
 
         //管理コード定数定義
-        public readonly String ECODE_CONFIG_NON_ERR			= Convert.ToString(clsErrMng.MCODE_CONFIG_CONTROL,16).ToString().PadLeft(4,'0').ToUpper();
-        public readonly String ECODE_CONFIG_NOT_APPCONFIG =   Convert.ToString((MCODE_CONFIG_CONTROL  +  0x1), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_CONFIG_FILEFORMAT =      Convert.ToString((MCODE_CONFIG_CONTROL  +  0x2), 16).ToString().PadLeft(4, '0').ToUpper();  
-        public readonly String ECODE_CONFIG_DATATYPE =        Convert.ToString((MCODE_CONFIG_CONTROL  +  0x3), 16).ToString().PadLeft(4, '0').ToUpper();  
+        public readonly String ECODE_CONFIG_NON_ERR			= Convert.ToString(clsErrMng.MCODE_CONFIG_CONTROL,16).PadLeft(4,'0').ToUpper();
+        public readonly String ECODE_CONFIG_NOT_APPCONFIG =   Convert.ToString((MCODE_CONFIG_CONTROL  +  0x1), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_CONFIG_FILEFORMAT =      Convert.ToString((MCODE_CONFIG_CONTROL  +  0x2), 16).PadLeft(4, '0').ToUpper();  
+        public readonly String ECODE_CONFIG_DATATYPE =        Convert.ToString((MCODE_CONFIG_CONTROL  +  0x3), 16).PadLeft(4, '0').ToUpper();  
 
-        public readonly String ECODE_PARAM_NON_ERR			 =Convert.ToString(MCODE_PARAM, 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_PARAM_TYPE_MISMATCH =    Convert.ToString((MCODE_PARAM  +  0x1), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_PARAM_NOT_DATA =         Convert.ToString((MCODE_PARAM  +  0x2), 16).ToString().PadLeft(4, '0').ToUpper();  
+        public readonly String ECODE_PARAM_NON_ERR			 =Convert.ToString(MCODE_PARAM, 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_PARAM_TYPE_MISMATCH =    Convert.ToString((MCODE_PARAM  +  0x1), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_PARAM_NOT_DATA =         Convert.ToString((MCODE_PARAM  +  0x2), 16).PadLeft(4, '0').ToUpper();  
 
-        public readonly String ECODE_SET_FILE_NON_ERR	    =Convert.ToString((MCODE_SET_FILE_CONTROL ), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_SET_FILE_FILEREAD =      Convert.ToString((MCODE_SET_FILE_CONTROL  +  0x1), 16).ToString().PadLeft(4, '0').ToUpper();  
-        public readonly String ECODE_SET_FILE_NON_FILE = Convert.ToString((MCODE_SET_FILE_CONTROL +  0x2), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_SET_FILE_OUTPUT_IMPROPER = Convert.ToString((MCODE_SET_FILE_CONTROL  +0x3), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_SET_FILE_NON_DIRECTORY = Convert.ToString((MCODE_SET_FILE_CONTROL  +0x4), 16).ToString().PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_SET_FILE_NON_ERR	    =Convert.ToString((MCODE_SET_FILE_CONTROL ), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_SET_FILE_FILEREAD =      Convert.ToString((MCODE_SET_FILE_CONTROL  +  0x1), 16).PadLeft(4, '0').ToUpper();  
+        public readonly String ECODE_SET_FILE_NON_FILE = Convert.ToString((MCODE_SET_FILE_CONTROL +  0x2), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_SET_FILE_OUTPUT_IMPROPER = Convert.ToString((MCODE_SET_FILE_CONTROL  +0x3), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_SET_FILE_NON_DIRECTORY = Convert.ToString((MCODE_SET_FILE_CONTROL  +0x4), 16).PadLeft(4, '0').ToUpper();
 
-        public readonly String ECODE_CYCLIC_START_STOP_NON_ERR= Convert.ToString((MCODE_CYCLIC_START_STOP), 16).ToString().PadLeft(4, '0').ToUpper();   
-        public readonly String ECODE_CYCLIC_START_STOP_DATATYPE = Convert.ToString((MCODE_CYCLIC_START_STOP  +0x1), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_CYCLIC_START_STOP_THRESHOLD_OVER= Convert.ToString((MCODE_CYCLIC_START_STOP  +0x2), 16).ToString().PadLeft(4, '0').ToUpper();   
-        public readonly String ECODE_CYCLIC_START_STOP_CHECK_START= Convert.ToString((MCODE_CYCLIC_START_STOP  +0x3), 16).ToString().PadLeft(4, '0').ToUpper();   
-        public readonly String ECODE_CYCLIC_START_STOP_CHECK_STOP= Convert.ToString((MCODE_CYCLIC_START_STOP  +0x4), 16).ToString().PadLeft(4, '0').ToUpper();   
+        public readonly String ECODE_CYCLIC_START_STOP_NON_ERR= Convert.ToString((MCODE_CYCLIC_START_STOP), 16).PadLeft(4, '0').ToUpper();   
+        public readonly String ECODE_CYCLIC_START_STOP_DATATYPE = Convert.ToString((MCODE_CYCLIC_START_STOP  +0x1), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_CYCLIC_START_STOP_THRESHOLD_OVER= Convert.ToString((MCODE_CYCLIC_START_STOP  +0x2), 16).PadLeft(4, '0').ToUpper();   
+        public readonly String ECODE_CYCLIC_START_STOP_CHECK_START= Convert.ToString((MCODE_CYCLIC_START_STOP  +0x3), 16).PadLeft(4, '0').ToUpper();   
+        public readonly String ECODE_CYCLIC_START_STOP_CHECK_STOP= Convert.ToString((MCODE_CYCLIC_START_STOP  +0x4), 16).PadLeft(4, '0').ToUpper();   
         
 
-        public readonly String ECODE_MASTER_ARBITRATE_NON_ERR=Convert.ToString((MCODE_MASTER_ARBITRATE), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_MASTER_ARBITRATE_OVERLAP_MASTER= Convert.ToString((MCODE_MASTER_ARBITRATE+0x1), 16).ToString().PadLeft(4, '0').ToUpper();   
+        public readonly String ECODE_MASTER_ARBITRATE_NON_ERR=Convert.ToString((MCODE_MASTER_ARBITRATE), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_MASTER_ARBITRATE_OVERLAP_MASTER= Convert.ToString((MCODE_MASTER_ARBITRATE+0x1), 16).PadLeft(4, '0').ToUpper();   
 
-        public readonly String ECODE_CYCLIC_CONTROL_NON_ERR=  Convert.ToString((MCODE_CYCLIC_CONTROL), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_CYCLIC_CONTROL_USING_SLAVE= Convert.ToString((MCODE_CYCLIC_CONTROL+0x1), 16).ToString().PadLeft(4, '0').ToUpper();      
-        public readonly String ECODE_CYCLIC_CONTROL_PORT_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x2), 16).ToString().PadLeft(4, '0').ToUpper();      
-        public readonly String ECODE_CYCLIC_CONTROL_OCCUPANCY_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x3), 16).ToString().PadLeft(4, '0').ToUpper();      
-        public readonly String ECODE_CYCLIC_REQ_FORMAT= Convert.ToString((MCODE_CYCLIC_CONTROL +0x4), 16).ToString().PadLeft(4, '0').ToUpper();      
-        public readonly String ECODE_CYCLIC_LENGTH_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x5), 16).ToString().PadLeft(4, '0').ToUpper();      
-        public readonly String ECODE_CYCLIC_BATONPASS_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x6), 16).ToString().PadLeft(4, '0').ToUpper();      
-        public readonly String ECODE_CYCLIC_DATALINK_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x7), 16).ToString().PadLeft(4, '0').ToUpper();      
-        public readonly String ECODE_CYCLIC_REGISTER_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x8), 16).ToString().PadLeft(4, '0').ToUpper();      
-        public readonly String ECODE_CYCLIC_SEND_TIMEOUT_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x9), 16).ToString().PadLeft(4, '0').ToUpper();      
-        public readonly String ECODE_CYCLIC_RECEVE_TIMEOUT_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0xA), 16).ToString().PadLeft(4, '0').ToUpper();      
-        public readonly String ECODE_CYCLIC_ALL_SLAVE_NON_RCV= Convert.ToString((MCODE_CYCLIC_CONTROL+0xB), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_CYCLIC_RCV_OUT_OF_TARGET_SLAVE_ID= Convert.ToString((MCODE_CYCLIC_CONTROL+0xC), 16).ToString().PadLeft(4, '0').ToUpper();      
-        public readonly String ECODE_CYCLIC_PARALLEL = Convert.ToString((MCODE_CYCLIC_CONTROL + 0xD), 16).ToString().PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_CONTROL_NON_ERR=  Convert.ToString((MCODE_CYCLIC_CONTROL), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_CYCLIC_CONTROL_USING_SLAVE= Convert.ToString((MCODE_CYCLIC_CONTROL+0x1), 16).PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_CONTROL_PORT_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x2), 16).PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_CONTROL_OCCUPANCY_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x3), 16).PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_REQ_FORMAT= Convert.ToString((MCODE_CYCLIC_CONTROL +0x4), 16).PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_LENGTH_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x5), 16).PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_BATONPASS_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x6), 16).PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_DATALINK_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x7), 16).PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_REGISTER_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x8), 16).PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_SEND_TIMEOUT_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0x9), 16).PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_RECEVE_TIMEOUT_ERR= Convert.ToString((MCODE_CYCLIC_CONTROL+0xA), 16).PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_ALL_SLAVE_NON_RCV= Convert.ToString((MCODE_CYCLIC_CONTROL+0xB), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_CYCLIC_RCV_OUT_OF_TARGET_SLAVE_ID= Convert.ToString((MCODE_CYCLIC_CONTROL+0xC), 16).PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_PARALLEL = Convert.ToString((MCODE_CYCLIC_CONTROL + 0xD), 16).PadLeft(4, '0').ToUpper();      
 
 
-        public readonly String ECODE_ERR_MNG_NON_ERR=  Convert.ToString((MCODE_ERR_MNG), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_ERR_MNG_OUT_OF_ERRCODE=  Convert.ToString((MCODE_ERR_MNG +0x1), 16).ToString().PadLeft(4, '0').ToUpper(); 
+        public readonly String ECODE_ERR_MNG_NON_ERR=  Convert.ToString((MCODE_ERR_MNG), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_ERR_MNG_OUT_OF_ERRCODE=  Convert.ToString((MCODE_ERR_MNG +0x1), 16).PadLeft(4, '0').ToUpper(); 
 
-        public readonly String ECODE_START_NON_ERR= Convert.ToString((MCODE_START), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_START_ERR= Convert.ToString((MCODE_START+0x1), 16).ToString().PadLeft(4, '0').ToUpper(); 
-        public readonly String ECODE_START_SET_PARAM_TO_FORM= Convert.ToString((MCODE_START+0x2), 16).ToString().PadLeft(4, '0').ToUpper(); 
+        public readonly String ECODE_START_NON_ERR= Convert.ToString((MCODE_START), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_START_ERR= Convert.ToString((MCODE_START+0x1), 16).PadLeft(4, '0').ToUpper(); 
+        public readonly String ECODE_START_SET_PARAM_TO_FORM= Convert.ToString((MCODE_START+0x2), 16).PadLeft(4, '0').ToUpper(); 
 
-        public readonly String ECODE_END_NON_ERR= Convert.ToString((MCODE_END), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_END_SETTING_SAVE= Convert.ToString((MCODE_END+0x1), 16).ToString().PadLeft(4, '0').ToUpper(); 
-        public readonly String ECODE_END_TOOL_CLOSE= Convert.ToString((MCODE_END+0x2), 16).ToString().PadLeft(4, '0').ToUpper(); 
+        public readonly String ECODE_END_NON_ERR= Convert.ToString((MCODE_END), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_END_SETTING_SAVE= Convert.ToString((MCODE_END+0x1), 16).PadLeft(4, '0').ToUpper(); 
+        public readonly String ECODE_END_TOOL_CLOSE= Convert.ToString((MCODE_END+0x2), 16).PadLeft(4, '0').ToUpper(); 
 
-        public readonly String ECODE_MONITOR_NON_ERR= Convert.ToString((MCODE_MONITOR), 16).ToString().PadLeft(4, '0').ToUpper();
-        public readonly String ECODE_MONITOR_TYPE_ERR= Convert.ToString((MCODE_MONITOR+0x1), 16).ToString().PadLeft(4, '0').ToUpper(); 
-        public readonly String ECODE_MONITOR_THRESHOLD_OVER= Convert.ToString((MCODE_MONITOR+0x2), 16).ToString().PadLeft(4, '0').ToUpper(); 
-        public readonly String ECODE_MONITOR_BLANK_ERR= Convert.ToString((MCODE_MONITOR+0x3), 16).ToString().PadLeft(4, '0').ToUpper(); 
-        public readonly String ECODE_MONITOR_INPUT_ERR= Convert.ToString((MCODE_MONITOR+0x4), 16).ToString().PadLeft(4, '0').ToUpper(); 
+        public readonly String ECODE_MONITOR_NON_ERR= Convert.ToString((MCODE_MONITOR), 16).PadLeft(4, '0').ToUpper();
+        public readonly String ECODE_MONITOR_TYPE_ERR= Convert.ToString((MCODE_MONITOR+0x1), 16).PadLeft(4, '0').ToUpper(); 
+        public readonly String ECODE_MONITOR_THRESHOLD_OVER= Convert.ToString((MCODE_MONITOR+0x2), 16).PadLeft(4, '0').ToUpper(); 
+        public readonly String ECODE_MONITOR_BLANK_ERR= Convert.ToString((MCODE_MONITOR+0x3), 16).PadLeft(4, '0').ToUpper(); 
+        public readonly String ECODE_MONITOR_INPUT_ERR= Convert.ToString((MCODE_MONITOR+0x4), 16).PadLeft(4, '0').ToUpper(); 
 
 
         //想定外（想定内では起きえないストップ要因）
@@ -120,8 +120,8 @@ namespace Conf_TestTool_ToMaster
         /// These two rows continue the cyclic control block at offsets 0xE and 0xF ("600E",
         /// "600F"). Any new cyclic code must not reuse these offsets.
         /// </summary>
-        public readonly String ECODE_SLAVE_ID_OVERLAP_ERR = Convert.ToString((MCODE_CYCLIC_CONTROL + 0xE), 16).ToString().PadLeft(4, '0').ToUpper();      
-        public readonly String ECODE_CYCLIC_MASTER_OVERLAP_ERR = Convert.ToString((MCODE_CYCLIC_CONTROL + 0xF), 16).ToString().PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_SLAVE_ID_OVERLAP_ERR = Convert.ToString((MCODE_CYCLIC_CONTROL + 0xE), 16).PadLeft(4, '0').ToUpper();      
+        public readonly String ECODE_CYCLIC_MASTER_OVERLAP_ERR = Convert.ToString((MCODE_CYCLIC_CONTROL + 0xF), 16).PadLeft(4, '0').ToUpper();      
 
         //表示先定数
         public readonly UInt16 VCODE_FRM_VIEW = 0x0001;

@@ -576,14 +576,14 @@ namespace Conf_TestTool_ToMaster
                         {
                             //予約(0x0000固定)
                             ushort rReserve = clsCalc.EndianSwapUS((ushort)(((cmsg.Data[index]) << 8) + (cmsg.Data[index + 1])));
-                            currentFlag = CheckDataUS(rReserve, (ushort)0);
+                            currentFlag = CheckDataUS(rReserve, 0);
                             index = (ushort)(index + 2);
                             break;
                         }
                     case 3://ネットワークNo
                         {
                             //ネットワークNo
-                            byte rNwNo = (byte)(cmsg.Data[index]);
+                            byte rNwNo = cmsg.Data[index];
                             currentFlag = CheckDataByte(rNwNo, cParam.getAnsNetworkNo());
                             index = (ushort)(index + 1);
                             break;
@@ -591,7 +591,7 @@ namespace Conf_TestTool_ToMaster
                     case 4://自局番
                         {
                             //自局番
-                            byte rAreaCode = (byte)(cmsg.Data[index]);
+                            byte rAreaCode = cmsg.Data[index];
                             currentFlag = CheckDataByte(rAreaCode, cParam.getAnsAreaCode());
                             index = (ushort)(index + 1);
                             break;
@@ -607,8 +607,8 @@ namespace Conf_TestTool_ToMaster
                     case 6://マルチドロップ局番号
                         {
                             //マルチドロップ局番号
-                            byte rMultiDrop = (byte)(cmsg.Data[index]);
-                            currentFlag = CheckDataByte(rMultiDrop, (byte)0);
+                            byte rMultiDrop = cmsg.Data[index];
+                            currentFlag = CheckDataByte(rMultiDrop, 0);
                             index = (ushort)(index + 1);
                             break;
                         }

@@ -20,24 +20,24 @@ namespace Conf_TestTool_ToMaster
         const ushort C_ALLBIT   =   0xFFFF;
 
         // 送受信データサイズ(定数)
-        const ushort RXY_RANK                = ( ushort ) 16;                     /*RXのRankの上限*/
-        const ushort RW_RANK                 = ( ushort ) 16;                     /*RWのRankの上限*/
-        const ushort RXY_LENGTH              = ( ushort ) 4;                      /*RXYの上限*/
+        const ushort RXY_RANK                = 16;                                /*RXのRankの上限*/
+        const ushort RW_RANK                 = 16;                                /*RWのRankの上限*/
+        const ushort RXY_LENGTH              = 4;                                 /*RXYの上限*/
         /// <summary>
         /// RW holds eight words per RXY word, so 4 * 8 = 32 words per rank.
         /// </summary>
-        const ushort RW_LENGTH               = ( ushort ) ( RXY_LENGTH * 8 );      /*RWの上限*/
+        const ushort RW_LENGTH               = RXY_LENGTH * 8;                     /*RWの上限*/
         /// <summary>
         /// 7 + 8 gives 15 bytes of request header.
         /// </summary>
-        const ushort SNDSIZE_REQHEADER       = ( ushort ) ( 7 + 8 );              /*要求ヘッダ長。+8はコネ覚。*/
+        const ushort SNDSIZE_REQHEADER       = 7 + 8;                             /*要求ヘッダ長。+8はコネ覚。*/
         /// <summary>
         /// 3 + 8 gives 11 bytes of answer header.
         /// </summary>
-        const ushort RCVSIZE_ANSHEADER       = ( ushort ) ( 3 + 8 );              /*応答ヘッダ長。+8は空覚。*/
-        const ushort RCVSIZE_ERR             = ( ushort ) 20;                     /*異常応答長。*/
-        const ushort MAX_REQDATASIZE         = ( ushort ) 4882;                   /*要求[[|ィータ]]ML。*/
-        const ushort MAX_ANSDATASIZE         = ( ushort ) 4616;                   /*応答[[|ィータ]]ML。*/
+        const ushort RCVSIZE_ANSHEADER       = 3 + 8;                             /*応答ヘッダ長。+8は空覚。*/
+        const ushort RCVSIZE_ERR             = 20;                                /*異常応答長。*/
+        const ushort MAX_REQDATASIZE         = 4882;                              /*要求[[|ィータ]]ML。*/
+        const ushort MAX_ANSDATASIZE         = 4616;                              /*応答[[|ィータ]]ML。*/
 
         // パラメータ定数
         const ushort SEQ_NO                 = 0x0000;                           /*通信規覚*/
@@ -1930,10 +1930,9 @@ namespace Conf_TestTool_ToMaster
 /****************************************************************************/
         public void setIpAddSlaveString( ushort index, string input )
         {
-        string[] temp = new string[4];
         // The input must have at least four dot-separated parts, each 0 to 255. Otherwise Split
         // indexing or byte.Parse throws, possibly after earlier octets have already been written.
-        temp = input.ToString().Split('.');
+        string[] temp = input.Split('.');
 
         IpAddSlave[index][0] = byte.Parse(temp[0]);
         IpAddSlave[index][1] = byte.Parse(temp[1]);
@@ -2271,7 +2270,7 @@ namespace Conf_TestTool_ToMaster
 		    }
 	    }
         // 結果をそのまま
-	    ave = ( double ) ( totalTime / timeDataCount );		//	処理時間平均
+	    ave = totalTime / timeDataCount;		//	処理時間平均
 	    max = maxTime;					//	処理時間最大
 	    min = minTime;					//	処理時間最小
     }

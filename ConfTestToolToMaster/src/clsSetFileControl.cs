@@ -176,7 +176,7 @@ namespace Conf_TestTool_ToMaster
                     {
                         XmlDocument xDoc = new XmlDocument();
                         xDoc.XmlResolver = null;
-                        xDoc.Load((System.IO.Stream)fsConf);
+                        xDoc.Load(fsConf);
                         this.setUserSetting(xDoc);
                     }
                     finally

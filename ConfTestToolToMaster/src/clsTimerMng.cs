@@ -466,11 +466,11 @@ namespace Conf_TestTool_ToMaster
         }
         public ushort getTimeNodeSearchRcvTid()
         {
-            return NODESEARCHRCVWAITID; ;
+            return NODESEARCHRCVWAITID;
         }
         public ushort getTimeNodeSearchAnalysisTid()
         {
-            return NODESEARCHANALYSISWAITID; ;
+            return NODESEARCHANALYSISWAITID;
         }
         public ushort getTopSlaveScantimeID()
         {

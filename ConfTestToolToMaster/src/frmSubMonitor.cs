@@ -232,7 +232,7 @@ namespace Conf_TestTool_ToMaster
             this.lstInReqMsg.TopIndex = this.lstInReqMsg.Items.Count - 1;
 
             // textview表示view最大行数
-            if (this.lstInReqMsg.TopIndex > (int)(MAX_LINE))
+            if (this.lstInReqMsg.TopIndex > MAX_LINE)
             {
                 // If TopIndex equals Count - 1, the 102nd add removes the oldest line, so the
                 // buffer settles at 101 entries. Only one line is removed per add.
@@ -270,7 +270,7 @@ namespace Conf_TestTool_ToMaster
             this.lstInAnsMsg.Items.Add(text);
             // 最終行を表示
             this.lstInAnsMsg.TopIndex = this.lstInAnsMsg.Items.Count - 1;
-            if (this.lstInAnsMsg.TopIndex > (int)(MAX_LINE))
+            if (this.lstInAnsMsg.TopIndex > MAX_LINE)
             {
                 this.lstInAnsMsg.Items.RemoveAt(0);
             }

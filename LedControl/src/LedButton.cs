@@ -30,7 +30,7 @@ namespace LedControl
 			{
 				// Setting the state does not repaint the lamp. Call LedReflesh afterwards to show
 				// the new colour.
-				myLed.ColorType = (int)(value);
+				myLed.ColorType = value;
 			}
 		}
 
