@@ -91,7 +91,7 @@ namespace Conf_TestTool_ToMaster
         {
             ushort maxAreaCode = cParam.getMaxAreaCode();
             string[][] param = new string[maxAreaCode][];
-            string[][] pause = new string[4][];
+            string[][] pause = new string[cParam.PAUSE_LIST_SIZE][];
 
             for (ushort i = 0; i < maxAreaCode; i++)
             {
@@ -102,12 +102,12 @@ namespace Conf_TestTool_ToMaster
 
             for (ushort i = 0; i < 1; i++)
             {
-                for (ushort j = 0; j < 16; j++)
+                for (ushort j = 0; j < cParam.PAUSE_SIZE; j++)
                 {
                     // With the outer loop running once, index equals j, so only area codes 0 to 15
                     // are read; the rest keep the "0" defaults, and maxAreaCode must be at least
                     // 16.
-                    ushort index = (ushort)(j + (16 * i));
+                    ushort index = (ushort)(j + (cParam.PAUSE_SIZE * i));
                     param[index] = pause[i][j].Split(',');
                 }
 
@@ -168,14 +168,13 @@ namespace Conf_TestTool_ToMaster
         private void getRWwConfigData()
         {
             ushort[] rww = new ushort[cParam.getRWWordNum()];
-            ushort j = 0x000;
             string[] AreaCode = new string[1];
-            // Exactly 16 '#'-separated groups are read; each group's word count is the number of
-            // comma fields it holds, not getRWWordNum.
+            // Exactly PAUSE_SIZE '#'-separated groups are read; each group's word count is the
+            // number of comma fields it holds, not getRWWordNum.
             var pauses = Settings.Default.RWw_AreaCode1_16.Split('#');
             AreaCode = Array.ConvertAll(pauses, value => value);  // 一度にすべてを配列に格納する
 
-            for (ushort i = 0; i < 16; i++)
+            for (ushort i = 0; i < cParam.PAUSE_SIZE; i++)
             {
                 string[] pause = AreaCode[i].Split(',');
 
@@ -183,27 +182,24 @@ namespace Conf_TestTool_ToMaster
                 // are not defaulted to "0" as the station fields are.
                 rww = Array.ConvertAll(pause, value => ushort.Parse(value));
 
-                cParam.cMasterParam.setRWw(j, rww);   //その値をクラスに格納
-                j++;
+                cParam.cMasterParam.setRWw(i, rww);   //その値をクラスに格納
             }
         }
 
         private void getRYConfigData()
         {
             ushort[] ry = new ushort[cParam.getRXYWordNum()];
-            ushort j = 0x000;
             string[] AreaCode = new string[1];
             var pauses = Settings.Default.RY_AreaCode1_16.Split('#');
             AreaCode = Array.ConvertAll(pauses, value => value);  // 一度にすべてを配列に格納する
 
-            for (ushort i = 0; i < 16; i++)
+            for (ushort i = 0; i < cParam.PAUSE_SIZE; i++)
             {
                 string[] pause = AreaCode[i].Split(',');
 
                 ry = Array.ConvertAll(pause, value => ushort.Parse(value));
 
-                cParam.cMasterParam.setRY(j, ry);   //その値をクラスに格納
-                j++;
+                cParam.cMasterParam.setRY(i, ry);   //その値をクラスに格納
             }
         }
 
@@ -215,8 +211,7 @@ namespace Conf_TestTool_ToMaster
             string[] rekey = new string[] { "", "", "", "" };
 
             // The separator goes only between entries, so the string splits back into PAUSE_SIZE
-            // parts; reading splits on '#' and takes 16, so PAUSE_MSG and PAUSE_SIZE must stay in
-            // line with that.
+            // parts; reading splits on '#' and takes PAUSE_SIZE parts, so PAUSE_MSG must stay "#".
             for (ushort j = 0; j < cParam.PAUSE_SIZE; j++)
             {
                 value = "";
@@ -249,17 +244,11 @@ namespace Conf_TestTool_ToMaster
         private void setRWwConfigData()
         {
             ushort[] getRwww = new ushort[cParam.getRWWordNum()];
-            ushort j = 0x000;
             string value = "";
-            string[] rekey = new string[4];
 
-            value = "";
             for (ushort i = 0; i < cParam.PAUSE_SIZE; i++)
             {
-                ushort offset = i;
-                j = offset;
-
-                getRwww = cParam.cMasterParam.getRWw(j);
+                getRwww = cParam.cMasterParam.getRWw(i);
 
                 // string.Join writes each word in decimal, e.g. {0, 5, 300} becomes "0,5,300", the
                 // form the read side parses back.
@@ -271,22 +260,17 @@ namespace Conf_TestTool_ToMaster
                 }
             }
             // 連結した文字列をRWwに設定
-            rekey[0] = value;
-
-            Settings.Default.RWw_AreaCode1_16 = rekey[0];
+            Settings.Default.RWw_AreaCode1_16 = value;
         }
 
         private void setRYConfigData()
         {
             ushort[] getRy = new ushort[cParam.getRXYWordNum()];
             string value = "";
-            string[] rekey = new string[4];
 
-            value = "";
             for (ushort i = 0; i < cParam.PAUSE_SIZE; i++)
             {
-                ushort offset = i;
-                getRy = cParam.cMasterParam.getRY(offset);
+                getRy = cParam.cMasterParam.getRY(i);
                 value += string.Join(",", getRy);
 
                 if (cParam.PAUSE_SIZE - 1 > i)
@@ -295,9 +279,7 @@ namespace Conf_TestTool_ToMaster
                 }
             }
             // 連結した文字列をRYに設定
-            rekey[0] = value;
-
-            Settings.Default.RY_AreaCode1_16 = rekey[0];
+            Settings.Default.RY_AreaCode1_16 = value;
         }
 
         /// <summary>

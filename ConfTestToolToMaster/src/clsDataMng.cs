@@ -12,7 +12,7 @@ namespace Conf_TestTool_ToMaster
         /// <summary>
         /// Every buffer is sized to the larger send limit, so one buffer size fits both directions.
         /// </summary>
-        public const ushort MSG_SIZE_MAX = 9508;
+        public const ushort MSG_SIZE_MAX = SND_MSG_SIZE_MAX;
         public DateTime dtLog;                              // [mul] 送受信時刻
         public string fromIP;                               // [mul] 送信元IPアドレス
         public int fromPort;                                // [mul] 送信上元ポート番号
