@@ -57,7 +57,8 @@ namespace Conf_TestTool_ToMaster.Tests
         /// <summary>The stand-in slaves of the tests, on the master IP and port.</summary>
         public static SlaveStandIn.StandIn StandIn(params SlaveStandIn.Slave[] slaves)
         {
-            return new SlaveStandIn.StandIn(Master().Address.ToString(), Master().Port, slaves);
+            System.Net.IPEndPoint master = Master();
+            return new SlaveStandIn.StandIn(master.Address.ToString(), master.Port, slaves);
         }
 
         /// <summary>Fills one row of the Cyclic operation window's slave grid and ticks its Cyclic Start.</summary>

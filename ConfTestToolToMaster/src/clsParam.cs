@@ -805,7 +805,6 @@ namespace Conf_TestTool_ToMaster
 /****************************************************************************/
         public void setRWwCyclic( ushort index, ushort[] data )
         {
-        // Despite the get prefix, this overload stores data for the given rank.
         cMasterParam.setRWw( index, data );
         }
 
@@ -825,7 +824,6 @@ namespace Conf_TestTool_ToMaster
 /****************************************************************************/
         public void setRYCyclic( ushort index, ushort[] data )
         {
-        // Despite the get prefix, this overload stores data for the given rank.
         cMasterParam.setRY( index, data );
         }
 
